@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using QUARANIA.Types;
+
+namespace QUARANIA.Controls
+{
+    public partial class ValidationControlRegexEditor : Form
+    {
+        public ValidationControlRegexEditor()
+        {
+            InitializeComponent();
+            // Result is static, so each new editor replaces the rule shared by all instances.
+            Result = new EditorValidateRule();
+            cmbRegex.Items.AddRange(ConsistDefine.PreDefinedValidationItems().ToArray());
+        }
+
+        public void LoadInitData(EditorValidateRule oldRule)
+        {
+            // Values outside the controls' default 0 to 100 range make NumericUpDown throw.
+            edtMinLength.Value = oldRule.MinLength;
+            edtMaxLength.Value = oldRule.MaxLength;
+            cbRequired.Checked = oldRule.Required;
+            // Without an exact match, nothing is selected and the description stays blank.
+            foreach (RegexValidationItem regex in cmbRegex.Items)
+            {
+                if (string.Equals(oldRule.RegexValue, regex.RegexValue))
+                {
+                    // Setting the selection raises SelectedIndexChanged, which copies this
+                    // RegexValue into Result.
+                    cmbRegex.SelectedItem = regex;
+                    lblDesc.Text = string.Format("CHS: {0} ; EN: {1}", regex.MessageZhcn, regex.MessageEnus);
+                    break;
+                }
+            }
+        }
+        private static EditorValidateRule ds;
+        public static EditorValidateRule Result
+        {
+            get { return ds; }
+            private set { ds = value; }
+        }
+
+        private void cmbRegex_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cmbRegex.SelectedItem != null)
+            {
+                RegexValidationItem regex = (RegexValidationItem) cmbRegex.SelectedItem;
+                Result.RegexValue = regex.RegexValue;
+            }
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if(Result == null)
+                Result = new EditorValidateRule();
+            Result.MinLength = (int)edtMinLength.Value;
+            Result.MaxLength = (int)edtMaxLength.Value;
+            Result.Required = cbRequired.Checked;
+            RegexValidationItem regex = (RegexValidationItem)cmbRegex.SelectedItem;
+            // With no selection, Result keeps whatever RegexValue it already held.
+            if(regex != null)
+                Result.RegexValue = regex.RegexValue;
+
+            this.DialogResult = DialogResult.OK;
+        }
+
+    }
+}
