@@ -90,9 +90,8 @@ namespace QUARANIA.FileIO
             ZipInputStream zeroFile = new ZipInputStream(File.OpenRead(filepath));
             try
             {
-                // Entries are extracted beside the archive. This assumes a backslash in the path,
-                // and a bare file name makes Substring throw.
-                string directory = filepath.Substring(0, filepath.LastIndexOf("\\"));
+                // Entries are extracted beside the archive.
+                string directory = Path.GetDirectoryName(Path.GetFullPath(filepath));
                 ZipEntry theEntry;
                 while ((theEntry = zeroFile.GetNextEntry()) != null)
                 {
@@ -101,7 +100,7 @@ namespace QUARANIA.FileIO
                     // Entries whose resolved path falls outside the archive folder, such as ones
                     // using "..", are skipped without being written or listed.
                     if (!Path.GetFullPath(Path.Combine(directory, theEntry.Name))
-                        .StartsWith(Path.GetFullPath(directory).TrimEnd('\\') + "\\", StringComparison.OrdinalIgnoreCase))
+                        .StartsWith(Path.GetFullPath(directory).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
                     {
                         continue;
                     }
