@@ -521,7 +521,7 @@ namespace QUARANIA.FileIO
             XmlDocument doc = new XmlDocument();
             // With XmlResolver set to null, DTDs and external entities are not fetched while
             // loading.
-            doc.Load(new XmlTextReader(filepath) { XmlResolver = null });
+            using (XmlTextReader reader = new XmlTextReader(filepath) { XmlResolver = null }) doc.Load(reader);
 
             List<Dictionary<string, string>> list = new List<Dictionary<string, string>>();
 
@@ -548,7 +548,7 @@ namespace QUARANIA.FileIO
         {
             if (!File.Exists(filepath)) throw new Exception("系统数据文件丢失！");
             XmlDocument doc = new XmlDocument();
-            doc.Load(new XmlTextReader(filepath) { XmlResolver = null });
+            using (XmlTextReader reader = new XmlTextReader(filepath) { XmlResolver = null }) doc.Load(reader);
             Dictionary<string, List<Dictionary<string, string>>> dic = new Dictionary<string, List<Dictionary<string, string>>>();
             //遍历节点对象树，默认根节点只有一个
             foreach (XmlNode xn in doc.ChildNodes)
@@ -576,7 +576,7 @@ namespace QUARANIA.FileIO
         {
             if (!File.Exists(filepath)) throw new Exception("系统数据文件丢失！");
             XmlDocument doc = new XmlDocument();
-            doc.Load(new XmlTextReader(filepath) { XmlResolver = null });
+            using (XmlTextReader reader = new XmlTextReader(filepath) { XmlResolver = null }) doc.Load(reader);
             Dictionary<string, List<Dictionary<string, object>>> dic = new Dictionary<string, List<Dictionary<string, object>>>();
             //遍历节点对象树，默认根节点只有一个
             foreach (XmlNode xn in doc.ChildNodes)
@@ -603,7 +603,7 @@ namespace QUARANIA.FileIO
             if (!File.Exists(filepath)) throw new Exception("系统数据文件丢失！");
 
             XmlDocument doc = new XmlDocument();
-            doc.Load(new XmlTextReader(filepath) { XmlResolver = null });
+            using (XmlTextReader reader = new XmlTextReader(filepath) { XmlResolver = null }) doc.Load(reader);
             Dictionary<string, List<Dictionary<string, List<string>>>> dic = new Dictionary<string, List<Dictionary<string, List<string>>>>();
 
             //遍历节点对象树，默认根节点只有一个

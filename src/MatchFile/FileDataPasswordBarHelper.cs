@@ -159,7 +159,7 @@ namespace QUARANIA.MatchFile
         {
             SysCoach.ResultData res = new SysCoach.ResultData() { Result = true };
 
-            string OrgFileName = fromFile.Substring(fromFile.LastIndexOf("\\") + 1);
+            string OrgFileName = Path.GetFileName(fromFile);
             if (!Directory.Exists(AppDomain.CurrentDomain.BaseDirectory + "\\temp"))
             {
                 Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + "\\temp");

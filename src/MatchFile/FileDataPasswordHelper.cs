@@ -185,12 +185,11 @@ namespace QUARANIA.MatchFile
         private List<string> GetSEFFilePath(string targetzip)
         {
             List<string> listPath = new List<string>();
-            int index = targetzip.LastIndexOf("\\");
-            listPath.Add(targetzip.Substring(0, index));
+            listPath.Add(Path.GetDirectoryName(targetzip));
 
-            listPath.Add(targetzip.Replace(listPath[0] + "\\", ""));
+            listPath.Add(Path.GetFileName(targetzip));
 
-            index = listPath[1].LastIndexOf(".");
+            int index = listPath[1].LastIndexOf(".");
             listPath.Add(listPath[1].Substring(0, index) + ".sef");
             return listPath;
         }
@@ -416,17 +415,15 @@ namespace QUARANIA.MatchFile
             int lengthMac = buffer[xi];
 
             xi = xi + 2;
-            nextIndex = FindNextIndex(buffer, xi, 0x40, fileTypelength * 3);
-            length1 = nextIndex - xi;
-
-            int snTobreak = GetGroupLength(buffer.GetRange(xi, length1));
-            IV = buffer.GetRange(xi + snTobreak, length1 - snTobreak).ToArray();
+            //IV 之前写有其长度（54 08），按该长度读取
+            nextIndex = xi + 1 + buffer[xi];
+            IV = buffer.GetRange(xi + 1, buffer[xi]).ToArray();
 
             xi = nextIndex;
             xi++;
             nextIndex = FindNextIndex(buffer, xi, 0x41, 6);
             length1 = nextIndex - xi;
-            snTobreak = GetGroupLength(buffer.GetRange(xi, length1));
+            int snTobreak = GetGroupLength(buffer.GetRange(xi, length1));
             while (snTobreak == -1)
             {
                 nextIndex = FindNextIndex(buffer, nextIndex + 1, 0x41, 6);

@@ -12,33 +12,8 @@ namespace QUARANIA.MatchFile
     /// <summary>
     /// 根据系统预设设置，处理用户导入的文件
     /// </summary>
-    public class MatchFileDataHelper
+    public partial class MatchFileDataHelper
     {
-        #region 单例工具
-        /// <summary>
-        /// Lazily created shared instance; every caller goes through Instance and never builds its
-        /// own helper.
-        /// </summary>
-        private static MatchFileDataHelper _matchFileTXTDataHelper;
-        private static object objSyncClass = new Object();
-        public static MatchFileDataHelper Instance
-        {
-            get
-            {
-                // The lock keeps two threads from each creating an instance on first access. It is
-                // taken on every read, not only the first.
-                lock (objSyncClass)
-                {
-                    if (_matchFileTXTDataHelper == null)
-                    {
-                        _matchFileTXTDataHelper = new MatchFileDataHelper();
-                    }
-                }
-                return _matchFileTXTDataHelper;
-            }
-        }
-        #endregion
-
         #region 方法
         /// <summary>
         /// Maps each imported row onto an AgentExpress for the Out, Out4Bar or In function.

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using QUARANIA.Entities;
 using QUARANIA.EnumTypes;
-using QUARANIA.PublicDefine;
 using System.Windows.Forms;
-using ExceptionAppcation;
-using ICSharpCode.SharpZLib.Zip;
 using QUARANIA.ConvertHelper;
 using QUARANIA.SysCoach;
 

@@ -169,7 +169,7 @@ namespace QUARANIA.MatchFile
                     }
                     else
                     {
-                        pi.BankType = DataConvertHelper.Instance.GetAccountBankTypeObject(fitems[mappingindex], AppliableFunctionType.TransferWithIndiv);
+                        pi.BankType = DataConvertHelper.Instance.GetAccountBankTypeObject(pi.OpenBankName, AppliableFunctionType.TransferWithIndiv);
                     }
                 }
 
@@ -450,7 +450,7 @@ namespace QUARANIA.MatchFile
                     }
                     switch (aft)
                     {
-                        case AppliableFunctionType.VirtualAccountTransfer:
+                        case AppliableFunctionType.PreproccessTransfer:
                             if (MultiLanguageConvertHelper.Instance.Preproccess_BatchTradeSerialNo.Equals(mappingvalues[matchCount]))
                                 vc.BatchTradeSerialNo = fitems[mappingindex];
                             else if (MultiLanguageConvertHelper.Instance.Preproccess_CashType.Equals(mappingvalues[matchCount]))

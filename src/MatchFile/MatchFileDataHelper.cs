@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using QUARANIA.FileIO;
 using QUARANIA.Entities;
-using QUARANIA.Exceptions.FileMatch;
 using QUARANIA.EnumTypes;
 
 namespace QUARANIA.MatchFile

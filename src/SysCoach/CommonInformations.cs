@@ -364,8 +364,9 @@ namespace QUARANIA.SysCoach
             SystemSettings.Instance.BatchMappingSettings = DataFileHelper.Instance.GetBatchMappingSetting(false);
             // Any mismatch between the stored mapping count and the number of function types
             // rebuilds the whole mapping relation. This covers both new and removed function
-            // types.
-            if (SystemSettings.Instance.BatchMappingSettings.Count != PrequisiteDataProvideNode.InitialProvide.AppliableFunctionTypeList.Count)
+            // types. _Empty is never stored, so it is not counted; InitMappingRelation builds the
+            // same set.
+            if (SystemSettings.Instance.BatchMappingSettings.Count != PrequisiteDataProvideNode.InitialProvide.AppliableFunctionTypeList.FindAll(o => o != AppliableFunctionType._Empty).Count)
                 SystemInit.Instance.InitMappingRelation();
 
             //读取其余系统设置信息
@@ -516,9 +517,9 @@ namespace QUARANIA.SysCoach
             }
             else if (OperatorCommandType.Delete == e.Command)
             {
-                // A delete goes ahead only when some payee account equals the notice content. The
-                // matching notice is blanked rather than removed, so its slot can be reused.
-                if (SystemSettings.Instance.PayeeList.FindAll(o => o.Account == e.Notice.Content).Count > 0)
+                // A delete goes ahead only when the owner's list holds a notice with this content.
+                // The matching notice is blanked rather than removed, so its slot can be reused.
+                if (SystemSettings.Instance.Notices.ContainsKey(e.OwnerType) && SystemSettings.Instance.Notices[e.OwnerType].FindIndex(o => o.Content == e.Notice.Content) >= 0)
                 {
                     index = SystemSettings.Instance.Notices[e.OwnerType].FindIndex(o => o.Content == e.Notice.Content);
                     SystemSettings.Instance.Notices[e.OwnerType][index].Content = string.Empty;
@@ -579,10 +580,7 @@ namespace QUARANIA.SysCoach
                 //强行设置付款方自动导入信息
                 if (SystemSettings.Instance.PayerList.FindAll(o => o.Account == e.PayerInfo.Account && o.Name == e.PayerInfo.Name).Count > 0)
                 {
-                    // This only reassigns the local variable. The stored payer is not replaced, so
-                    // submitting an existing account and name leaves the list unchanged.
-                    item = SystemSettings.Instance.PayerList.Find(o => o.Account == e.PayerInfo.Account && o.Name == e.PayerInfo.Name);
-                    item = e.PayerInfo;
+                    SystemSettings.Instance.PayerList[SystemSettings.Instance.PayerList.FindIndex(o => o.Account == e.PayerInfo.Account && o.Name == e.PayerInfo.Name)] = e.PayerInfo;
                 }
                 else
                 {
@@ -641,8 +639,7 @@ namespace QUARANIA.SysCoach
                 //强行设置自动调拨账户自动导入信息
                 if (SystemSettings.Instance.InitiativeAllotAccountList.FindAll(o => o.Account == e.InitiativeAllotAccount.Account).Count > 0)
                 {
-                    item = SystemSettings.Instance.InitiativeAllotAccountList.Find(o => o.Account == e.InitiativeAllotAccount.Account);
-                    item = e.InitiativeAllotAccount;
+                    SystemSettings.Instance.InitiativeAllotAccountList[SystemSettings.Instance.InitiativeAllotAccountList.FindIndex(o => o.Account == e.InitiativeAllotAccount.Account)] = e.InitiativeAllotAccount;
                 }
                 else
                 {
@@ -676,12 +673,10 @@ namespace QUARANIA.SysCoach
             VirtualAccountInfo item;
             if (OperatorCommandType.Submit == e.Command)
             {
-                // The duplicate check and the row range use the allot-account list, while the item
-                // is inserted into the virtual-account list.
-                if (SystemSettings.Instance.InitiativeAllotAccountList.FindAll(o => o.Account == e.VirtualAllotAccount.Account).Count == 0)
+                if (SystemSettings.Instance.VirtualAllotAccountList.FindAll(o => o.Account == e.VirtualAllotAccount.Account).Count == 0)
                 {
                    
-                        if (e.RowIndex > 0 && e.RowIndex <= SystemSettings.Instance.InitiativeAllotAccountList.Count)
+                        if (e.RowIndex > 0 && e.RowIndex <= SystemSettings.Instance.VirtualAllotAccountList.Count)
                             SystemSettings.Instance.VirtualAllotAccountList.Insert(e.RowIndex - 1, e.VirtualAllotAccount);
                         else
                             SystemSettings.Instance.VirtualAllotAccountList.Add(e.VirtualAllotAccount);

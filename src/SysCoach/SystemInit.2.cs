@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using QUARANIA.Model;
-using QUARANIA.Resources;
 using QUARANIA.EnumTypes;
-using QUARANIA.UIService;
-using QUARANIA.Common;
 using QUARANIA.ConvertHelper;
 
 namespace QUARANIA.SysCoach
@@ -12,7 +8,7 @@ namespace QUARANIA.SysCoach
     /// <summary>
     /// 系统初始化设置
     /// </summary>
-    public class SystemInit
+    public partial class SystemInit
     {
         /// <summary>
         /// 根据不同功能获取验证描述列表

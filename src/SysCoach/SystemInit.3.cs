@@ -1,7 +1,7 @@
 using QUARANIA.EnumTypes;
-using QUARANIA.FormTypes.Tamplate;
-using QUARANIA.ModelTypes;
-using QUARANIA.SysCoach.SysInitTypes;
+using QUARANIA.Entities;
+using QUARANIA.ConvertHelper;
+using QUARANIA.Utilities;
 using System.Collections.Generic;
 
 namespace QUARANIA.SysCoach
@@ -18,6 +18,98 @@ namespace QUARANIA.SysCoach
         /// 单例模式
         /// </summary>
         private static object lock_obj = new object();
+        private static SystemInit m_instance;
+        public static SystemInit Instance
+        {
+            get
+            {
+                if (null == m_instance)
+                {
+                    lock (lock_obj)
+                    {
+                        if (null == m_instance)
+                        {
+                            m_instance = new SystemInit();
+                        }
+                    }
+                }
+                return m_instance;
+            }
+        }
+
+        /// <summary>
+        /// 基础设置缺省值：全部功能可用，不设密码，简体中文
+        /// </summary>
+        public void InitBaseSetting()
+        {
+            SystemSettings.Instance.AppliableTypes = AppliableFunctionType._Empty;
+            SystemSettings.Instance.AppliableTypes4Bar = AppliableFunctionType._Empty;
+            foreach (AppliableFunctionType aft in PrequisiteDataProvideNode.InitialProvide.AppliableFunctionTypeList)
+            {
+                // Bar版功能的值为负数
+                if (aft > 0) SystemSettings.Instance.AppliableTypes |= aft;
+                else SystemSettings.Instance.AppliableTypes4Bar |= aft;
+            }
+            SystemSettings.Instance.IsMatchPassword4ShortProxyOut = false;
+            SystemSettings.Instance.ShortProxyOutPassword = string.Empty;
+            SystemSettings.Instance.IsMatchPassword4TransferOverCountry = false;
+            SystemSettings.Instance.TransferOverCountryPassword = string.Empty;
+            SystemSettings.Instance.IsMatchPassword4TransferForeignMoney = false;
+            SystemSettings.Instance.TransferForeignMoneyPassword = string.Empty;
+            SystemSettings.Instance.CurrentLanguage = UILang.CHS;
+        }
+
+        /// <summary>
+        /// 公共字段缺省值：对公、对私汇款均不固化（原字典上修改，界面持有其引用）
+        /// </summary>
+        public void InitCommonField()
+        {
+            SystemSettings.Instance.CommonFieldList[AppliableFunctionType.TransferWithCorp] = CommonFieldType.Empty;
+            SystemSettings.Instance.CommonFieldList[AppliableFunctionType.TransferWithIndiv] = CommonFieldType.Empty;
+        }
+
+        /// <summary>
+        /// 重建各功能的缺省字段匹配（_Empty 不保存，故不计入）
+        /// </summary>
+        public void InitMappingRelation()
+        {
+            SystemSettings.Instance.BatchMappingSettings = new Dictionary<AppliableFunctionType, MappingsRelationSettings>();
+            foreach (AppliableFunctionType aft in PrequisiteDataProvideNode.InitialProvide.AppliableFunctionTypeList.FindAll(o => o != AppliableFunctionType._Empty))
+                SystemSettings.Instance.BatchMappingSettings.Add(aft, GetMappingRelation(aft));
+        }
+
+        /// <summary>
+        /// 初始化设置类功能的字段匹配（收款人导入；不保存，每次启动重建）
+        /// </summary>
+        public void InitDataFieldsDescription()
+        {
+            SystemSettings.Instance.BatchSettingsMappingSettings[FunctionInSettingType.PayeeMg] = GetMappingRelation(FunctionInSettingType.PayeeMg);
+        }
+
+        /// <summary>
+        /// 载入多语言文本
+        /// </summary>
+        public void InitMultiLanguageMsg()
+        {
+            MultiLanguageConvertHelper.Instance.LoadTexts();
+        }
+
+        /// <summary>
+        /// 设置类功能的缺省字段匹配，键的顺序与 GetRegexDescription(FunctionInSettingType) 一致
+        /// </summary>
+        public MappingsRelationSettings GetMappingRelation(FunctionInSettingType fst)
+        {
+            var result = new MappingsRelationSettings() { MaxCountPerOperation = int.MaxValue, SeperateChar = string.Empty };
+            switch (fst)
+            {
+                case FunctionInSettingType.PayeeMg:
+                    MultiLanguageConvertHelper mlc = MultiLanguageConvertHelper.Instance;
+                    foreach (string key in new string[] { mlc.Settings_PayeeMsg_Payee_BankType, mlc.Settings_PayeeMsg_Payee_SerialNo, mlc.Settings_PayeeMsg_Payee_Account, mlc.Settings_PayeeMsg_Select_AccountType, mlc.Settings_PayeeMsg_Payee_Name, mlc.Settings_PayeeMsg_Payee_OpenBankName, mlc.Settings_PayeeMsg_Payee_ClearBankName, mlc.Settings_PayeeMsg_Payee_CertifyCardType, mlc.Settings_PayeeMsg_Payee_CertifyCardNo, mlc.Settings_PayeeMsg_Payee_Address, mlc.Settings_PayeeMsg_Payee_Email, mlc.Settings_PayeeMsg_Payee_Telephone, mlc.Settings_PayeeMsg_Payee_Fax })
+                        result.FieldsMappings.Add(key, string.Empty);
+                    break;
+            }
+            return result;
+        }
 
         /// <summary>
         /// 获取正则格式描述

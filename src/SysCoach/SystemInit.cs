@@ -126,9 +126,7 @@ namespace QUARANIA.SysCoach
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerCertifyNo, string.Empty);
                     // Express in adds a per-row serial number that the out layouts do not have.
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_SerialNo, string.Empty);
-                    // This key comes from the AgentExpressOut label set. If an AgentExpressIn
-                    // label resolved to the same text, the Add would throw.
-                    result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_Usage, string.Empty);
+                    result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_Usage, string.Empty);
                     break;
                 //普通轨付款交易
                 case AppliableFunctionType.AgentNormalOut:
@@ -358,7 +356,7 @@ namespace QUARANIA.SysCoach
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_Telephone, string.Empty);
                     break;
                 // Unlike TransferOverCountry, this layout omits PayDate, RemitAmount,
-                // OtherAccount, OtherAmount and CutomerRef. It adds PayeeOpenBankName and the
+                // OtherAccount, OtherAmount and CutomerRef. It adds the
                 // _Bar_OC swift code fields for the payee bank and correspondent bank.
                 case AppliableFunctionType.TransferOverCountry4Bar:
                     result.BatchFieldsMappings = new Dictionary<string, string>();
@@ -380,7 +378,7 @@ namespace QUARANIA.SysCoach
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeAddress, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeCodeofCountry, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeNameofCountry, string.Empty);
-                    result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeOpenBankName, string.Empty);
+                    result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeOpenBankType, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeOpenBankSwiftCode_Bar_OC, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeOpenBankAddress, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_CorrespondentBankName, string.Empty);
@@ -430,7 +428,7 @@ namespace QUARANIA.SysCoach
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeAddress, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeCodeofCountry, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeNameofCountry, string.Empty);
-                    result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeOpenBankName, string.Empty);
+                    result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeOpenBankType, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeOpenBankAddress, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_CorrespondentBankName, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_CorrespondentBankAddress, string.Empty);
@@ -473,7 +471,7 @@ namespace QUARANIA.SysCoach
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeAddress, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeCodeofCountry, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeNameofCountry, string.Empty);
-                    result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeOpenBankName, string.Empty);
+                    result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeOpenBankType, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeOpenBankSwiftCode, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_PayeeOpenBankAddress, string.Empty);
                     result.FieldsMappings.Add(MultiLanguageConvertHelper.Instance.TransferGlobal_CorrespondentBankName, string.Empty);

@@ -979,17 +979,14 @@ namespace QUARANIA.TemplateHelper
                                 break;
                             case AppliableFunctionType.VirtualAccountTransfer:
 
-                                // In this case the ErrorData path calls GetVirtualAccount, and the
-                                // plain path calls the ErrorLog parser.
-                                List<VirtualAccount> vas = command == OperatorCommandType.ErrorData ? TemplateContentHelper.Instance.GetVirtualAccount(content, appType) : isRALTAVIO ? TemplateContentHelper.Instance.GetVirtualAccountRALTAVIO(content, appType) : TemplateContentHelper.Instance.GetVirtualAccountRALTAVIOErrorLog(content, appType);
+                                List<VirtualAccount> vas = command == OperatorCommandType.ErrorData ? TemplateContentHelper.Instance.GetVirtualAccountRALTAVIOErrorLog(content, appType) : isRALTAVIO ? TemplateContentHelper.Instance.GetVirtualAccountRALTAVIO(content, appType) : TemplateContentHelper.Instance.GetVirtualAccount(content, appType);
                                 CommandCenter.Instance.ResolveVirtualAccount(command, vas, appType);
                                 rd = new ResultData { Result = true, Message = string.Empty };
                                 break;
                             case AppliableFunctionType.PreproccessTransfer:
 
-                                // With isRALTAVIO, .txt and .csv use different parsers. ErrorData
-                                // and non-RALTAVIO take the branches as written.
-                                List<PreproccessTransfer> pts = command == OperatorCommandType.ErrorData ? TemplateContentHelper.Instance.GetPreproccessTransfer(content, appType) : isRALTAVIO ? (filepath.ToLower().EndsWith(".txt") ? TemplateContentHelper.Instance.GetPreproccessTransferRALTAVIO(content, appType) : TemplateContentHelper.Instance.GetPreproccessTransferBOCCSV(content, appType)) : TemplateContentHelper.Instance.GetPreproccessTransferRALTAVIOErrorLog(content, appType);
+                                // With isRALTAVIO, .txt and .csv use different parsers.
+                                List<PreproccessTransfer> pts = command == OperatorCommandType.ErrorData ? TemplateContentHelper.Instance.GetPreproccessTransferRALTAVIOErrorLog(content, appType) : isRALTAVIO ? (filepath.ToLower().EndsWith(".txt") ? TemplateContentHelper.Instance.GetPreproccessTransferRALTAVIO(content, appType) : TemplateContentHelper.Instance.GetPreproccessTransferBOCCSV(content, appType)) : TemplateContentHelper.Instance.GetPreproccessTransfer(content, appType);
                                 CommandCenter.Instance.ResolvePreproccessTransfer(command, pts, appType);
                                 rd = new ResultData { Result = true, Message = string.Empty };
                                 break;

@@ -12,7 +12,7 @@ namespace QUARANIA.TemplateHelper
     /// value that contains the separator or a line break adds extra fields. A null text value
     /// concatenates as an empty field. A null list throws.
     /// </summary>
-    public class TemplateContentHelper
+    public partial class TemplateContentHelper
     {
         /// <summary>
         /// 成功收付功能的文本内容

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using QUARANIA.Entities;
 using QUARANIA.EnumTypes;
-using QUARANIA.Exceptions;
 using QUARANIA.SysCoach;
 using QUARANIA.ConvertHelper;
 
@@ -114,12 +113,12 @@ namespace QUARANIA.TemplateHelper
                 }
             }
             // This runs only when exactly maxCount details were collected and the file has more
-            // than maxCount lines. It parses the line at index maxCount again with the same rules
-            // as the loop and appends the result to details.
-            if (details.Count == maxCount && contentData.Count > maxCount)
+            // details than that. It parses the first unread line, at index maxCount + 1 (after
+            // the header), with the same rules as the loop and appends the result to details.
+            if (details.Count == maxCount && contentData.Count > maxCount + 1)
             {
                 entity = null;
-                line = contentData[maxCount].Split(splitChar, StringSplitOptions.None);
+                line = contentData[maxCount + 1].Split(splitChar, StringSplitOptions.None);
                 entity = new AgentExpress();
                 try
                 {
@@ -285,10 +284,10 @@ namespace QUARANIA.TemplateHelper
             }
             // This appended row always stores field 0 as BankNo, even when the header bank type is
             // Raltavio, because it does not repeat the province branch used in the loop.
-            if (details.Count == maxCount && contentData.Count > maxCount)
+            if (details.Count == maxCount && contentData.Count > maxCount + 1)
             {
                 entity = null;
-                line = contentData[maxCount].Split(splitChar, StringSplitOptions.None);
+                line = contentData[maxCount + 1].Split(splitChar, StringSplitOptions.None);
                 entity = new AgentExpress();
                 try
                 {
@@ -455,12 +454,12 @@ namespace QUARANIA.TemplateHelper
                     }
                 }
             }
-            // This is the same extra-row step as in the loop. It parses the line at index maxCount
-            // again and, unlike the express readers, does not advance rowIndex.
-            if (details.Count == maxCount && contentData.Count > maxCount)
+            // This is the same extra-row step as in the express reader. It parses the line at
+            // index maxCount + 1 and, unlike the express readers, does not advance rowIndex.
+            if (details.Count == maxCount && contentData.Count > maxCount + 1)
             {
                 entity = null;
-                line = contentData[maxCount].Split(splitChar, StringSplitOptions.None);
+                line = contentData[maxCount + 1].Split(splitChar, StringSplitOptions.None);
                 entity = new AgentNormal();
                 try
                 {
@@ -524,9 +523,8 @@ namespace QUARANIA.TemplateHelper
                 line = rowData.Split(splitChar, StringSplitOptions.None);
                 if (rowIndex == 0)
                 {
-                    // Header layouts differ: incoming files have the fee number in field 8, the
-                    // date in field 9 and the remark in field 10. Outgoing files have the date in
-                    // field 8 and the remark in field 9.
+                    // Both header layouts have the fee number in field 8, the date in field 9
+                    // and the remark in field 10.
                     if (templateType == AppliableFunctionType.AgentNormalIn)
                     {
                         header.ProtecolNo = line[0];
@@ -539,8 +537,7 @@ namespace QUARANIA.TemplateHelper
                         // while the other header fields still throw on a short line.
                         try
                         {
-                            // Incoming dates are integer-style and are reformatted before parsing.
-                            // Outgoing dates at line 477 are parsed as they are.
+                            // Dates are integer-style and are reformatted before parsing.
                             header.TransferDatetime = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(line[9]));
                         }
                         catch
@@ -554,13 +551,14 @@ namespace QUARANIA.TemplateHelper
                         header.Payer.Account = line[2];
                         header.CardType = (AgentCardType)int.Parse(line[6]);
                         header.UseType = line[7]; 
+                        header.PayFeeNo = line[8];
                         try
                         {
-                            header.TransferDatetime=DateTime.Parse(line[8]);
+                            header.TransferDatetime = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(line[9]));
                         }
                         catch
                         {}
-                        header.Addtion = line[9];
+                        header.Addtion = line[10];
                     }                    
                     rowIndex++;
                     continue;
@@ -605,10 +603,10 @@ namespace QUARANIA.TemplateHelper
             }
             // This appended row uses the same field rules as the loop body, including the mapped
             // certificate type.
-            if (details.Count == maxCount && contentData.Count > maxCount)
+            if (details.Count == maxCount && contentData.Count > maxCount + 1)
             {
                 entity = null;
-                line = contentData[maxCount].Split(splitChar, StringSplitOptions.None);
+                line = contentData[maxCount + 1].Split(splitChar, StringSplitOptions.None);
                 entity = new AgentNormal();
                 try
                 {

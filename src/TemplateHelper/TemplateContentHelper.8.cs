@@ -477,6 +477,5 @@ namespace QUARANIA.TemplateHelper
 
             return length;
         }
-        private static object lock_instance = new Object();
     }
 }

@@ -11,7 +11,7 @@ namespace QUARANIA.TemplateHelper
     /// <summary>
     /// 创建模板内容时的辅助类
     /// </summary>
-    public class TemplateContentHelper
+    public partial class TemplateContentHelper
     {
         private static TemplateContentHelper m_instance;
         private static object lock_instance = new object();
@@ -178,7 +178,7 @@ namespace QUARANIA.TemplateHelper
                     rowInfo.Append(item.PayeeOpenBankName + separatorChar);
                     rowInfo.Append(item.PayeeOpenBankNo + separatorChar);
 
-                    rowInfo.Append(((item.CanChange == TransferWithinPartnerTerm.Empity) ? string.Empty : item.CanChange.ToString()) + separatorChar);    
+                    rowInfo.Append(((item.CanChange == CanChangeType.Empty) ? string.Empty : item.CanChange.ToString()) + separatorChar);    
                     // Convert.ToInt32 on a bool writes 1 for true and 0 for false.
                     rowInfo.Append(Convert.ToInt32(item.AutoTipExchange).ToString() + separatorChar);                                           
                     rowInfo.Append(Convert.ToInt32(item.AutoTipReceiveTicket).ToString() + separatorChar);                                       
@@ -239,7 +239,7 @@ namespace QUARANIA.TemplateHelper
                     rowInfo.Append("RM00" + separatorChar);                                                             
                     // An Empty protocol money type writes a blank field; otherwise the enum's
                     // number is written.
-                    rowInfo.Append(((item.ProtocolMoneyType == MoneyType.Empty) ? string.Empty : ((int)item.ProtocolMoneyType).ToString()) + separatorChar); 
+                    rowInfo.Append(((item.ProtocolMoneyType == ProtocolMoneyType.Empty) ? string.Empty : ((int)item.ProtocolMoneyType).ToString()) + separatorChar); 
                     rowInfo.Append(item.ProtocolMoneyPercent.ToString() + separatorChar);                        
                     rowInfo.Append(item.ClearType.ToString() + separatorChar);                                   
                     // DateTime.Parse follows the current culture and throws FormatException on a
@@ -360,9 +360,9 @@ namespace QUARANIA.TemplateHelper
                     rowInfo.Append(item.PayDate + separatorChar);
                     rowInfo.Append("0" + separatorChar);
                     rowInfo.Append(((int)item.SendPriority) + separatorChar);
-                    // Cash.Null leaves the currency blank; otherwise the enum member name is
+                    // CashType.Empty leaves the currency blank; otherwise the enum member name is
                     // written.
-                    rowInfo.Append(((item.PaymentCashType != Cash.Null) ? item.PaymentCashType.ToString() : string.Empty) + separatorChar);
+                    rowInfo.Append(((item.PaymentCashType != CashType.Empty) ? item.PaymentCashType.ToString() : string.Empty) + separatorChar);
 
                     // Thousands separators are stripped, e.g. "1,234.50" becomes "1234.50".
                     // Replace is called directly, so each amount string passed this way must be

@@ -192,11 +192,11 @@ namespace QUARANIA.VisualElements
 			// Only the incoming type shows the protocol number. CheckData checks it only while it
 			// is visible.
 			lbProtecol.Visible = edtProtecolNo.Visible = !isOut;
-			lbAccount.Text = string.Format("{0}{1}", isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeAccount : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerAccount, (SystemSettings.Instance.CurrentLanguage == LanguageType.Chinese ? "：" : ":"));
-			lbProvince.Text = string.Format("{0}{1}", isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeAccountProvince : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerAccountProvince, (SystemSettings.Instance.CurrentLanguage == LanguageType.Chinese ? "：" : ":"));
-			lbCertiCardType.Text = string.Format("{0}{1}", isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeCertifyCardType : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerCertifyCardType, (SystemSettings.Instance.CurrentLanguage == LanguageType.Chinese ? "：" : ":"));
-			lbCertiCardNo.Text = string.Format("{0}{1}", isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeCertifyNo : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerCertifyNo, (SystemSettings.Instance.CurrentLanguage == LanguageType.Chinese ? "：" : ":"));
-			lbName.Text = string.Format("{0}{1}", isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeName : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerName, (SystemSettings.Instance.CurrentLanguage == LanguageType.Chinese ? "：" : ":"));
+			lbAccount.Text = string.Format("{0}{1}", isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeAccount : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerAccount, (SystemSettings.Instance.CurrentLanguage == UILang.CHS ? "：" : ":"));
+			lbProvince.Text = string.Format("{0}{1}", isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeAccountProvince : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerAccountProvince, (SystemSettings.Instance.CurrentLanguage == UILang.CHS ? "：" : ":"));
+			lbCertiCardType.Text = string.Format("{0}{1}", isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeCertifyCardType : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerCertifyCardType, (SystemSettings.Instance.CurrentLanguage == UILang.CHS ? "：" : ":"));
+			lbCertiCardNo.Text = string.Format("{0}{1}", isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeCertifyNo : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerCertifyNo, (SystemSettings.Instance.CurrentLanguage == UILang.CHS ? "：" : ":"));
+			lbName.Text = string.Format("{0}{1}", isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeName : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerName, (SystemSettings.Instance.CurrentLanguage == UILang.CHS ? "：" : ":"));
 
 			btnQuery.Visible = m_AppType != AppliableFunctionType.AgentExpressIn;
 			pbTip.Visible = m_AppType == AppliableFunctionType.AgentExpressOut;
@@ -473,7 +473,7 @@ namespace QUARANIA.VisualElements
 			if (m_BankType == AgentTransferBankType.Raltavio)
 			{
 
-				lbProvince.Text = string.Format("{0}{1}", m_AppType == AppliableFunctionType.AgentExpressOut || m_AppType == AppliableFunctionType.AgentExpressOut4Bar ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeAccountProvince : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerAccountProvince, (SystemSettings.Instance.CurrentLanguage == LanguageType.Chinese ? "：" : ":"));
+				lbProvince.Text = string.Format("{0}{1}", m_AppType == AppliableFunctionType.AgentExpressOut || m_AppType == AppliableFunctionType.AgentExpressOut4Bar ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeAccountProvince : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerAccountProvince, (SystemSettings.Instance.CurrentLanguage == UILang.CHS ? "：" : ":"));
 				cmbPayeeAccountProvince.DropDownStyle = ComboBoxStyle.DropDownList;
 				cmbPayeeAccountProvince.Enabled = true;
 				cmbPayeeAccountProvince.SelectedIndex = 0;
@@ -481,7 +481,7 @@ namespace QUARANIA.VisualElements
 			}
 			else if (m_BankType == AgentTransferBankType.Other)
 			{
-				lbProvince.Text = string.Format("{0}{1}", m_AppType == AppliableFunctionType.AgentExpressOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeOpenBankNo : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerOpenBankNo, (SystemSettings.Instance.CurrentLanguage == LanguageType.Chinese ? "：" : ":"));
+				lbProvince.Text = string.Format("{0}{1}", m_AppType == AppliableFunctionType.AgentExpressOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_PayeeOpenBankNo : MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_PayerOpenBankNo, (SystemSettings.Instance.CurrentLanguage == UILang.CHS ? "：" : ":"));
 				// Simple style lets the user type a bank code instead of picking from the province
 				// list.
 				cmbPayeeAccountProvince.DropDownStyle = ComboBoxStyle.Simple;
@@ -529,7 +529,7 @@ namespace QUARANIA.VisualElements
 		private void btnQuery_Click(object sender, EventArgs e)
 		{
 			// The payee lookup is limited to accounts of the current bank type.
-			wndPayeeQuery f = new wndPayeeQuery(m_BankType == AgentTransferBankType.Raltavio ? AccountBankType.Raltavio : AccountBankType.Other);
+			wndPayeeQuery f = new wndPayeeQuery(m_BankType == AgentTransferBankType.Raltavio ? AccountBankType.RaltavioAccount : AccountBankType.OtherBankAccount);
 			if (f.ShowDialog() == DialogResult.OK)
 			{
 				PayeeInfo payee = f.Payee;

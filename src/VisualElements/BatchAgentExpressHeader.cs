@@ -4,6 +4,7 @@ using QUARANIA.Entities;
 using QUARANIA.EnumTypes;
 using QUARANIA.SysCoach;
 using QUARANIA.Utilities;
+using QUARANIA.VisualParts;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -264,7 +265,8 @@ namespace QUARANIA.VisualElements
                     tbCustomerNo.Text = e.BatchInfo.ProtecolNo;
                     cbNotice.Text = e.BatchInfo.Addtion;
                     chbSavePayerAccount.Checked = chbSaveNotice.Checked = false;
-                    cmbBatchBusinessType.SelectedIndex = (cmbBatchBusinessType.Tag as List<BatchBuesinessType>).FindIndex(o => o == e.BatchInfo.BusinessType);
+                    if (m_AppType == AppliableFunctionType.AgentExpressOut4Bar)
+                        cmbBatchBusinessType.SelectedIndex = (cmbBatchBusinessType.Tag as List<BatchBuesinessType>).FindIndex(o => o == e.BatchInfo.BusinessType);
                 }
                 else if (OperatorCommandType.CombineData == e.Command)
                 {
@@ -328,19 +330,19 @@ namespace QUARANIA.VisualElements
             lbAccount.Text = string.Format("{0}{1}",
                 isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_Batch_PayerAccount :
                 MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_Batch_PayeeAccount
-                , SystemSettings.Instance.CurrentLanguage == Language.Chinese ? "：" : ":");
+                , SystemSettings.Instance.CurrentLanguage == UILang.CHS ? "：" : ":");
             lbName.Text = string.Format("{0}{1}",
                 isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_Batch_PayerName :
                 MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_Batch_PayeeName, SystemSettings.Instance.CurrentLanguage
-                == Language.Chinese ? "：" : ":");
+                == UILang.CHS ? "：" : ":");
             lbBank.Text = string.Format("{0}{1}",
                 isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_Batch_PayeeBankName :
                 MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_Batch_PayerBankName,
-                SystemSettings.Instance.CurrentLanguage == Language.Chinese ? "：" : ":");
+                SystemSettings.Instance.CurrentLanguage == UILang.CHS ? "：" : ":");
             lbDatetime.Text = string.Format("{0}{1}",
                 isOut ? MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_Batch_PayDate :
                 MultiLanguageConvertHelper.Instance.AgentExpressIn_Mappings_Batch_PayDate,
-                SystemSettings.Instance.CurrentLanguage == Language.Chinese ? "：" : ":");
+                SystemSettings.Instance.CurrentLanguage == UILang.CHS ? "：" : ":");
             lbTip.Visible = (m_AppType & AppliableFunctionType.AgentExpressOut) == AppliableFunctionType.AgentExpressOut;
             #endregion
             // The incoming mode shows the account as a plain editable box without a drop-down.

@@ -76,8 +76,8 @@ namespace QUARANIA.VisualParts
         private void Init()
         {
             cbAppType.Items.Clear();
-            cbAppType.Items.Add(EnumNameHelper<AgentTransferBankType>.GetEnumDescription(AppliableFunctionType.TransferWithIndiv));
             cbAppType.Items.Add(EnumNameHelper<AgentTransferBankType>.GetEnumDescription(AppliableFunctionType.TransferWithCorp));
+            cbAppType.Items.Add(EnumNameHelper<AgentTransferBankType>.GetEnumDescription(AppliableFunctionType.TransferWithIndiv));
             chbPayer.Tag = CommonFieldType.PayerInfo;
             chbDate.Tag = CommonFieldType.PaidDate;
             chbOrder.Tag = CommonFieldType.OperatorOrder;
