@@ -78,7 +78,7 @@ namespace QUARANIA
             // FrmMain
             // 
             this.AutoScaleMode = AutoScaleMode.None;
-            this.ClientSize = new Size(1000, 700);
+            this.ClientSize = new Size(1060, 720);
             this.Controls.Add(this.pnlArea);
             this.Controls.Add(this.lbFunctions);
             this.Controls.Add(this.menuStrip1);

@@ -14,15 +14,16 @@ namespace QUARANIA
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(Start());
+            // 载入Data\下的数据并连接命令处理（每个进程一次）
+            CommonInformations.Instance.Init();
+            Application.Run(CreateMainWindow());
         }
 
         /// <summary>
-        /// 启动：载入Data\下的数据并连接命令处理，建立主窗体；主窗体关闭时保存数据
+        /// 建立主窗体；主窗体关闭时保存Data\下的数据
         /// </summary>
-        public static FrmMain Start()
+        public static FrmMain CreateMainWindow()
         {
-            CommonInformations.Instance.Init();
             FrmMain frm = new FrmMain();
             frm.FormClosed += (s, e) => CommonInformations.Instance.SaveLocationData();
             return frm;

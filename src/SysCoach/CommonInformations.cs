@@ -519,7 +519,7 @@ namespace QUARANIA.SysCoach
             {
                 // A delete goes ahead only when the owner's list holds a notice with this content.
                 // The matching notice is blanked rather than removed, so its slot can be reused.
-                if (SystemSettings.Instance.Notices.ContainsKey(e.OwnerType) && SystemSettings.Instance.Notices[e.OwnerType].FindIndex(o => o.Content == e.Notice.Content) >= 0)
+                if (SystemSettings.Instance.Notices[e.OwnerType].FindIndex(o => o.Content == e.Notice.Content) >= 0)
                 {
                     index = SystemSettings.Instance.Notices[e.OwnerType].FindIndex(o => o.Content == e.Notice.Content);
                     SystemSettings.Instance.Notices[e.OwnerType][index].Content = string.Empty;

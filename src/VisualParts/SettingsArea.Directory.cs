@@ -71,6 +71,8 @@ namespace QUARANIA.VisualParts
 
             Controls.Add(split);
             Controls.Add(bar);
+            // 名录也会被别处改动（如批量界面提交付款方），再次显示时重新读取
+            VisibleChanged += (s, e) => { if (Visible) RefreshList(); };
             RefreshList();
         }
 

@@ -18,10 +18,12 @@ namespace QUARANIA.Tests
         /// A program start as Program.Main does it. Init() wires the command handlers, so it runs once per
         /// test process; every later start gets fresh settings (as a new process would) and reloads Data\.
         /// </summary>
-        private static void Start(bool emptyData = true)
+        internal static void Start(bool emptyData = true)
         {
             var data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
-            if (emptyData && Directory.Exists(data)) Directory.Delete(data, true);
+            // Empties Data\ but for the validation rules, which ship with the program and are never written.
+            if (emptyData && Directory.Exists(data))
+                foreach (var f in Directory.GetFiles(data).Where(f => Path.GetFileName(f) != "RegexValidationItems.xml")) File.Delete(f);
             typeof(SystemSettings).GetField("m_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             lock (guard)
             {

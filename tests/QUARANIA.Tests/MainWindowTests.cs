@@ -1,0 +1,182 @@
+using System;
+using System.Collections;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using QUARANIA.Controls;
+using QUARANIA.ConvertHelper;
+using QUARANIA.Entities;
+using QUARANIA.EnumTypes;
+using QUARANIA.SysCoach;
+using QUARANIA.VisualElements;
+using QUARANIA.VisualParts;
+using Xunit;
+
+namespace QUARANIA.Tests
+{
+    public class MainWindowTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "win-" + Guid.NewGuid().ToString("N"));
+        readonly CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
+
+        public MainWindowTests()
+        {
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            SystemSettings.Instance.CurrentLanguage = UILang.CHS;
+            Thread.CurrentThread.CurrentUICulture = culture;
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>The program's start on an empty Data\ folder (Init once per test process, as Program.Main does it).</summary>
+        static void Start()
+        {
+            SystemTests.Start();
+        }
+
+        static T Part<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        static string[] Entries(FrmMain frm)
+        {
+            return Part<ListBox>(frm, "lbFunctions").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+        }
+
+        /// <summary>Chooses the function in the window's list, as a click would.</summary>
+        static FunctionArea Choose(FrmMain frm, string entry)
+        {
+            var list = Part<ListBox>(frm, "lbFunctions");
+            list.SelectedIndex = Array.IndexOf(Entries(frm), entry);
+            return (FunctionArea)Part<Panel>(frm, "pnlArea").Controls[0];
+        }
+
+        static string[] GridColumn(FunctionArea area, string column)
+        {
+            return Part<DataGridView>(area, "grid").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+        }
+
+        [Fact]
+        public void MainWindowListsTheFunctionsFollowsTheLanguageAndSavesDataAtClose()
+        {
+            Start();
+            string baseSetting = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "BaseSetting.xml");
+            File.Delete(baseSetting);
+            var frm = Program.CreateMainWindow();
+            frm.Show();
+
+            Assert.Equal(CommonInformations.Instance.GetFormMainTextByVersion(), frm.Text);
+            Assert.NotEmpty(frm.Text);
+            Assert.Contains("对公汇款", Entries(frm));
+            Assert.Contains("批量转换设置", Entries(frm));
+            Assert.DoesNotContain("境内人民币汇划", Entries(frm));   // a 4Bar function: not in the ordinary edition
+
+            Part<ToolStripMenuItem>(frm, "miEn").PerformClick();
+            Assert.Contains("Corporate Remittance", Entries(frm));
+            Assert.Equal("Language", Part<ToolStripMenuItem>(frm, "miLanguage").Text);
+
+            frm.Close();
+            Assert.Contains("<CureentLanguage>1</CureentLanguage>", File.ReadAllText(baseSetting));
+        }
+
+        [Fact]
+        public void TransferBatchIsMappedImportedSavedAndOpenedAgain()
+        {
+            Start();
+            var M = MultiLanguageConvertHelper.Instance;
+            string sample = Path.Combine(dir, "source.csv");
+            File.WriteAllLines(sample, new[] { "付款账号,收款账号,户名,金额", "123456789012,6222021234567890,张三,1234.5", "123456789012,622202,李四,10" }, Encoding.UTF8);
+            using (var frm = Program.CreateMainWindow())
+            {
+                frm.Show();
+                FunctionArea area = Choose(frm, "对公汇款");
+
+                // The mapping screen: each field gets a header cell of the sample file.
+                var mapping = new MappingArea(AppliableFunctionType.TransferWithCorp);
+                Assert.Equal(new[] { "付款账号", "收款账号", "户名", "金额" }, mapping.LoadSampleFile(sample));
+                var fields = Part<DataGridView>(mapping, "grid");
+                foreach (var pair in new[] { Tuple.Create(M.Transfer_Mappings_PayerAccount, "付款账号"), Tuple.Create(M.Transfer_Mappings_PayeeAccount, "收款账号"), Tuple.Create(M.Transfer_Mappings_PayeeName, "户名"), Tuple.Create(M.Transfer_Mappings_Amount, "金额") })
+                    fields.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == pair.Item1).Cells[1].Value = pair.Item2;
+                mapping.SaveMapping();
+                Assert.Equal(4, SystemSettings.Instance.BatchMappingSettings[AppliableFunctionType.TransferWithCorp].FieldsMappings.Values.Count(v => v != ""));
+
+                Assert.True(area.ImportFile(sample).Result);
+                Assert.Equal(new[] { "张三", "李四" }, GridColumn(area, "PayeeName"));
+
+                string saved = Path.Combine(dir, "batch.txt");
+                Assert.True(area.SaveBatchFile(saved).Result);
+                File.WriteAllText(sample, "");
+                Assert.False(area.ImportFile(sample).Result);   // no rows: its message, the grid keeps its records
+                IList before = area.Records;
+                Assert.Equal(2, before.Count);
+
+                Assert.True(area.OpenFile(saved, OperatorCommandType.Open).Result);
+                Assert.Equal(new[] { "张三", "李四" }, GridColumn(area, "PayeeName"));
+                Assert.Equal(new[] { "6222021234567890", "622202" }, GridColumn(area, "PayeeAccount"));
+                Assert.NotSame(before, area.Records);
+                var grid = Part<DataGridView>(area, "grid");
+                Assert.False(grid.Columns["ErrorReason"].Visible);
+
+                // The bank's error log: each row's number and reason.
+                string log = Path.Combine(dir, "log.csv");
+                File.WriteAllLines(log, new[] { "\"序号\t\"原因\t\"", "\"2\t\"收款账号不存在\t\"" }, Encoding.GetEncoding("GBK"));
+                Assert.True(area.OpenFile(log, OperatorCommandType.ErrorData).Result);
+                Assert.True(grid.Columns["ErrorReason"].Visible);
+                Assert.Equal(new[] { "2" }, GridColumn(area, "RowIndex"));
+                Assert.Equal(new[] { "收款账号不存在" }, GridColumn(area, "ErrorReason"));
+            }
+        }
+
+        [Fact]
+        public void AgentExpressBatchIsTypedInSavedAndOpenedIntoThePanels()
+        {
+            Start();
+            using (var frm = Program.CreateMainWindow())
+            {
+                frm.Show();
+                FunctionArea area = Choose(frm, "快捷代发");
+                var header = Part<BatchAgentExpressHeader>(area, "m_Header");
+                var editor = Part<AgentExpressEditor>(area, "m_Editor");
+
+                // The header: its bank-type and purpose requests are answered by the window.
+                Part<ComboBoxCanValidate>(header, "cbAccount").Text = "6222000011112222";
+                Part<TextBoxCanValidate>(header, "tbName").Text = "甲公司";
+                Part<ComboBoxCanValidate>(header, "cmbBankType").SelectedIndex = 0;
+                Part<ComboBoxCanValidate>(header, "cbNoticeType").SelectedIndex = 0;
+                Assert.Equal(AgentTransferBankType.Raltavio, header.BatchInfo.BankType);
+
+                var account = Part<TextBoxCanValidate>(editor, "edtAccount");
+                var name = Part<TextBoxCanValidate>(editor, "edtName");
+                var amount = Part<TextBoxCanValidate>(editor, "edtAmount");
+                Part<ComboBoxCanValidate>(editor, "cmbPayeeAccountProvince").SelectedIndex = 0;
+                account.Text = "6222020200112233445"; name.Text = "张三"; amount.Text = "100.00";
+                Assert.True(area.AddRecord());
+                account.Text = "6222020200112233446"; name.Text = ""; amount.Text = "200.00";
+                Assert.False(area.AddRecord());
+                Assert.NotEmpty(Part<ErrorProviderExt>(editor, "errorProvider1").GetError(name));
+                name.Text = "李四";
+                Assert.True(area.AddRecord());
+                Assert.Equal(new[] { "张三", "李四" }, GridColumn(area, "AccountName"));
+
+                string saved = Path.Combine(dir, "express.txt");
+                Assert.True(area.SaveBatchFile(saved).Result);
+
+                IList before = area.Records;
+                Part<ComboBoxCanValidate>(header, "cbAccount").Text = "";
+                Assert.True(area.OpenFile(saved, OperatorCommandType.Open).Result);
+                Assert.Equal(new[] { "张三", "李四" }, GridColumn(area, "AccountName"));
+                Assert.Equal(new[] { "100.00", "200.00" }, GridColumn(area, "Amount"));
+                Assert.NotSame(before, area.Records);
+                Assert.Equal("6222000011112222", Part<ComboBoxCanValidate>(header, "cbAccount").Text);
+            }
+        }
+    }
+}

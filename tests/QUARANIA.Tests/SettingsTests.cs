@@ -1,0 +1,169 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using QUARANIA.Entities;
+using QUARANIA.EnumTypes;
+using QUARANIA.SysCoach;
+using QUARANIA.Utilities;
+using QUARANIA.VisualParts;
+using Xunit;
+
+namespace QUARANIA.Tests
+{
+    /// <summary>
+    /// The settings entries of the main window, driven through their SettingsArea as a click would
+    /// (after the file dialog), down to the handlers in CommonInformations.
+    /// </summary>
+    public class SettingsTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "set-" + Guid.NewGuid().ToString("N"));
+
+        public SettingsTests()
+        {
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        // One program start routine per test process: Init() wires the handlers and must run only
+        // once, so the start of SystemTests (which tracks that) is used here too.
+        static void Start(bool emptyData = true)
+        {
+            typeof(SystemTests).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { emptyData });
+        }
+
+        static PayeeInfo Payee(string account, string name)
+        {
+            return new PayeeInfo { Account = account, Name = name, OpenBankName = "中国银行北京分行" };
+        }
+
+        [Fact]
+        public void PayeeDirectorySkipsDuplicatesAndDeletesTheChosenRow()
+        {
+            Start();
+            SettingsAreaDirectory payees = new SettingsArea(FunctionInSettingType.PayeeMg).Directories.Single();
+            payees.Add(Payee("1001", "甲"));
+            payees.Add(Payee("1001", "甲"));
+            payees.Add(Payee("1002", "乙"));
+            payees.Edit(1, Payee("1001", "甲"));
+            Assert.Equal(new[] { "1001", "1002" }, SystemSettings.Instance.PayeeList.Select(p => p.Account));
+
+            payees.Edit(1, Payee("1003", "丙"));
+            payees.Delete(0);
+            Assert.Equal(new[] { "1003" }, SystemSettings.Instance.PayeeList.Select(p => p.Account));
+        }
+
+        [Fact]
+        public void PayerDirectoryOverwritesAResubmittedPayerAndDeletesByAccount()
+        {
+            Start();
+            SettingsAreaDirectory payers = new SettingsArea(FunctionInSettingType.PayerMg).Directories.Single();
+            payers.Add(new PayerInfo { Account = "2001", Name = "甲公司", ServiceList = AppliableFunctionType.TransferWithCorp });
+            payers.Add(new PayerInfo { Account = "2001", Name = "甲公司", ServiceList = AppliableFunctionType.TransferWithIndiv });
+            Assert.Equal(AppliableFunctionType.TransferWithIndiv, SystemSettings.Instance.PayerList.Single().ServiceList);
+
+            payers.Add(new PayerInfo { Account = "2002", Name = "乙公司" });
+            payers.Edit(1, new PayerInfo { Account = "2003", Name = "丙公司" });
+            payers.Delete(0);
+            Assert.Equal(new[] { "2003" }, SystemSettings.Instance.PayerList.Select(p => p.Account));
+        }
+
+        [Fact]
+        public void ARemarkIsKeptOnceAndDeleted()
+        {
+            Start();
+            SettingsArea area = new SettingsArea(FunctionInSettingType.AddtionMg);
+            area.AddNotice(AppliableFunctionType.TransferWithCorp, "货款");
+            area.AddNotice(AppliableFunctionType.TransferWithCorp, "货款");
+            Assert.Equal(new[] { "货款" }, SystemSettings.Instance.Notices[AppliableFunctionType.TransferWithCorp].Select(n => n.Content));
+
+            area.DeleteNotice(AppliableFunctionType.TransferWithCorp, "货款");
+            Assert.DoesNotContain(SystemSettings.Instance.Notices[AppliableFunctionType.TransferWithCorp], n => n.Content == "货款");
+        }
+
+        [Fact]
+        public void AFunctionIsHiddenThenShownAndTheMenuFollows()
+        {
+            Start();
+            SettingsArea area = new SettingsArea(FunctionInSettingType.FunctionSetting);
+            var shown = EnumListHelper<AppliableFunctionType>.GetList().Where(a => a != AppliableFunctionType._Empty && SettingsArea.IsFunctionShown(a)).ToList();
+            int moves = 0;
+            EventHandler<MoveMenuEventArgs> onMove = (s, e) => moves++;
+            CommandCenter.Instance.OnMoveMenuEventHandler += onMove;
+            try
+            {
+                area.SubmitFunctions(shown.Where(a => a != AppliableFunctionType.TransferWithIndiv));
+                Assert.False(SettingsArea.IsFunctionShown(AppliableFunctionType.TransferWithIndiv));
+                Assert.True(SettingsArea.IsFunctionShown(AppliableFunctionType.TransferWithCorp));
+
+                area.SubmitFunctions(shown);
+                Assert.True(SettingsArea.IsFunctionShown(AppliableFunctionType.TransferWithIndiv));
+                Assert.Equal(2, moves);
+            }
+            finally
+            {
+                CommandCenter.Instance.OnMoveMenuEventHandler -= onMove;
+            }
+        }
+
+        [Fact]
+        public void AnExportPasswordIsReadBackAfterANewStart()
+        {
+            Start();
+            new SettingsArea(FunctionInSettingType.FilePwd).SubmitPassword(AppliableFunctionType.TransferOverCountry, true, "Pwd#2024");
+            CommonInformations.Instance.SaveLocationData();
+
+            Start(emptyData: false);
+            Assert.True(SystemSettings.Instance.IsMatchPassword4TransferOverCountry);
+            Assert.Equal("Pwd#2024", SystemSettings.Instance.TransferOverCountryPassword);
+            Assert.False(SystemSettings.Instance.IsMatchPassword4ShortProxyOut);
+        }
+
+        [Fact]
+        public void AStatementFileIsConvertedAndSaved()
+        {
+            Start();
+            // Six lines passed through, a 38-column header, then details whose column 13 is the
+            // signed amount.
+            string[] header = Enumerable.Range(0, 38).Select(i => "c" + i).ToArray();
+            string Detail(string amount) => string.Join(",", Enumerable.Range(0, 38).Select(i => "\"" + (i == 13 ? amount : "d" + i) + "\""));
+            string source = Path.Combine(dir, "statement.csv");
+            File.WriteAllLines(source, Enumerable.Range(1, 6).Select(i => "info" + i)
+                .Concat(new[] { string.Join(",", header), Detail("-150.00"), Detail("200.00") }), Encoding.Default);
+
+            SettingsArea area = new SettingsArea(FunctionInSettingType.TodayTransferMg);
+            Assert.Equal(string.Empty, area.ConvertStatement(source));
+            string target = Path.Combine(dir, "converted.csv");
+            Assert.True(area.SaveStatement(target));
+
+            string[] lines = File.ReadAllLines(target, Encoding.Default);
+            Assert.Equal(9, lines.Length);
+            Assert.EndsWith("借方发生额[ Debit Amount ],贷方发生额[ Credit Amount ]", lines[6]);
+            Assert.EndsWith("\"d37\",\"-150.00\",", lines[7]);
+            Assert.EndsWith("\"d37\",,\"200.00\"", lines[8]);
+            Assert.DoesNotContain("\"d13\"", lines[7]);
+        }
+
+        [Fact]
+        public void ADirectoryIsExportedAndImportedBack()
+        {
+            Start();
+            SettingsAreaDirectory accounts = new SettingsArea(FunctionInSettingType.ElecTicketRelateAccountMg).Directories.Single();
+            accounts.Add(new ElecTicketRelationAccount { Account = "3001", Name = "丙公司", OpenBankName = "中国银行上海分行", OpenBankNo = "104290003033", PersonType = RelatePersonType.Payee | RelatePersonType.Guarantor, SerialNo = "7" });
+            string file = Path.Combine(dir, "relation.txt");
+            Assert.True(accounts.Export(file));
+            accounts.Delete(0);
+            Assert.Empty(SystemSettings.Instance.ElecTicketRelationAccountList);
+
+            Assert.True(accounts.Import(file).Result);
+            ElecTicketRelationAccount back = SystemSettings.Instance.ElecTicketRelationAccountList.Single();
+            Assert.Equal("3001/丙公司/中国银行上海分行/104290003033/7", string.Join("/", back.Account, back.Name, back.OpenBankName, back.OpenBankNo, back.SerialNo));
+            Assert.Equal(RelatePersonType.Payee | RelatePersonType.Guarantor, back.PersonType);
+        }
+    }
+}
