@@ -523,8 +523,7 @@ namespace QUARANIA.TemplateHelper
                 line = rowData.Split(splitChar, StringSplitOptions.None);
                 if (rowIndex == 0)
                 {
-                    // Both header layouts have the fee number in field 8, the date in field 9
-                    // and the remark in field 10.
+                    // Both header layouts have the date in field 9 and the remark in field 10.
                     if (templateType == AppliableFunctionType.AgentNormalIn)
                     {
                         header.ProtecolNo = line[0];
@@ -551,7 +550,6 @@ namespace QUARANIA.TemplateHelper
                         header.Payer.Account = line[2];
                         header.CardType = (AgentCardType)int.Parse(line[6]);
                         header.UseType = line[7]; 
-                        header.PayFeeNo = line[8];
                         try
                         {
                             header.TransferDatetime = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(line[9]));

@@ -83,7 +83,7 @@ namespace QUARANIA.Tests
             }
             if (aft == AppliableFunctionType.AgentNormalOut)
             {
-                h = new BatchHeader() { ProtecolNo = "P01", BankNo = "102", CardType = AgentCardType.MemoryCard, UseType = "1", PayFeeNo = "PF1", TransferDatetime = new DateTime(2024, 1, 5), Addtion = "工资" };
+                h = new BatchHeader() { ProtecolNo = "P01", BankNo = "102", CardType = AgentCardType.MemoryCard, UseType = "1", TransferDatetime = new DateTime(2024, 1, 5), Addtion = "工资" };
                 h.Payer.Account = "6222000011112222";
             }
             return h;
