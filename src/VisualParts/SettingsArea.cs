@@ -110,18 +110,9 @@ namespace QUARANIA.VisualParts
         }
 
         #region 公用方法
-        /// <summary>
-        /// 枚举项在当前语言下的文本；该语言无文本时用枚举名
-        /// </summary>
-        internal static string TextOf(Enum value)
-        {
-            string text = EnumNameHelper<Enum>.GetEnumDescription(value);
-            return string.IsNullOrEmpty(text) ? value.ToString() : text;
-        }
-
         internal static Button CreateButton(Enum text, EventHandler click)
         {
-            Button button = new Button() { Text = TextOf(text), AutoSize = true };
+            Button button = new Button() { Text = FrmMain.EnumText(text), AutoSize = true };
             button.Click += click;
             return button;
         }
@@ -153,7 +144,7 @@ namespace QUARANIA.VisualParts
                 if (AppliableFunctionType._Empty == aft)
                     continue;
                 m_Functions.Add(aft);
-                items.Add(TextOf(aft));
+                items.Add(FrmMain.EnumText(aft));
             }
         }
 
@@ -308,7 +299,7 @@ namespace QUARANIA.VisualParts
             TableLayoutPanel passwords = new TableLayoutPanel() { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 2 };
             foreach (AppliableFunctionType aft in m_PasswordTypes)
             {
-                CheckBox chk = new CheckBox() { Text = TextOf(aft), AutoSize = true };
+                CheckBox chk = new CheckBox() { Text = FrmMain.EnumText(aft), AutoSize = true };
                 TextBox tb = new TextBox() { PasswordChar = '*', Width = 200 };
                 switch (aft)
                 {
@@ -366,7 +357,7 @@ namespace QUARANIA.VisualParts
             foreach (UpdateFleType uft in EnumListHelper<UpdateFleType>.GetList())
             {
                 if (UpdateFleType.Empty != uft)
-                    cbUpdateType.Items.Add(TextOf(uft));
+                    cbUpdateType.Items.Add(FrmMain.EnumText(uft));
             }
             cbUpdateType.SelectedIndex = 0;
             update.Controls.Add(cbUpdateType);
