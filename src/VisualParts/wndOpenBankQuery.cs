@@ -61,9 +61,10 @@ namespace QUARANIA.VisualParts
         {
             lvBank.Items.Clear();
             string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, m_IsOpenBank ? "Data\\CNAPSBarRMB.xml" : "Data\\CNAPSC.xml");
-            CNAPS cnaps = DataFileHelper.Instance.GetCNAPS(file, tbName.Text.Trim(), tbCode.Text.Trim());
-            if (cnaps.Items == null)
+            // GetCNAPS filters only a list that has rows (an empty list waits for the update command).
+            if (DataFileHelper.Instance.GetCNAPS(file, null, null).Items == null)
                 return;
+            CNAPS cnaps = DataFileHelper.Instance.GetCNAPS(file, tbName.Text.Trim(), tbCode.Text.Trim());
             foreach (CNAP cnap in cnaps.Items)
             {
                 ListViewItem item = new ListViewItem(new string[] { cnap.Code, cnap.Name });
