@@ -178,5 +178,38 @@ namespace QUARANIA.Tests
                 Assert.Equal("6222000011112222", Part<ComboBoxCanValidate>(header, "cbAccount").Text);
             }
         }
+
+        [Fact]
+        public void T53barSaveKeepsTheSerialNumberAndNamesTheNextFileAfterIt()
+        {
+            Start();
+            var settings = SystemSettings.Instance;
+            settings.CurrentVersion = VersionType.t53bar;
+            settings.CustomerInfo.Group = "G1";
+            settings.CustomerInfo.Code = "007";
+            // What Init wires in a t53bar build (the test process started as the ordinary edition).
+            var operate = (EventHandler<OperateEventArgs>)Delegate.CreateDelegate(typeof(EventHandler<OperateEventArgs>), CommonInformations.Instance, "CommandCenter_OnOperateEventHandler");
+            CommandCenter.Instance.OnOperateEventHandler += operate;
+            try
+            {
+                var aft = AppliableFunctionType.TransferOverCountry4Bar;
+                using (var area = new FunctionArea(aft))
+                {
+                    var record = new TransferGlobal { PaymentType = "电汇", PaymentCashType = CashType.USD, SpotAccount = "6222000011112222", SpotAmount = "1,000.00", RemitAmount = "1,000.00", RemitName = "某公司", PayeeAccount = "P1", PayeeName = "收款人", PayeeOpenBankName = "境外行" };
+                    CommandCenter.Instance.ResolveTransferGlobal(OperatorCommandType.Open, new System.Collections.Generic.List<TransferGlobal> { record }, aft);
+
+                    var first = area.SaveBatchFile(dir);
+                    Assert.True(first.Result);
+                    Assert.Equal("G1-C6-" + DateTime.Today.ToString("yyyyMMdd") + "-007.DAT", Path.GetFileName(first.Message));
+                    Assert.Equal("007", CommonInformations.Instance.GetPrintSerialNo(aft));
+                    Assert.EndsWith("-008.DAT", area.SaveBatchFile(dir).Message);
+                }
+            }
+            finally
+            {
+                CommandCenter.Instance.OnOperateEventHandler -= operate;
+                settings.CurrentVersion = VersionType.v405;
+            }
+        }
     }
 }
