@@ -194,21 +194,25 @@ namespace QUARANIA
         }
 
         /// <summary>
-        /// 主窗体接受批量头的银行类型变更请求
+        /// 主窗体应答批量头的银行类型变更请求：功能区域有记录时由其询问，否则接受
         /// </summary>
         private void CommandCenter_OnBankTypeChangedEventHandler(object sender, BankTypeChangedEventArgs e)
         {
+            FunctionArea area;
             if (e.Command == OperatorCommandType.BankTypeRequest)
-                CommandCenter.Instance.ResolveBankTypeChanged(OperatorCommandType.BankTypeCallBack, e.AppType, e.BankType, false);
+                CommandCenter.Instance.ResolveBankTypeChanged(OperatorCommandType.BankTypeCallBack, e.AppType, e.BankType,
+                    m_FunctionAreas.TryGetValue(e.AppType, out area) && !area.AcceptBatchChange(b => b.BankType == e.BankType));
         }
 
         /// <summary>
-        /// 主窗体接受批量头的用途变更请求
+        /// 主窗体应答批量头的用途变更请求：功能区域有记录时由其询问，否则接受
         /// </summary>
         private void CommandCenter_OnAgentExpressPurposeEventHandler(object sender, AgentExpressPurposeEventArgs e)
         {
+            FunctionArea area;
             if (e.Command == OperatorCommandType.UseTypeRequest)
-                CommandCenter.Instance.ResolveAgentExpressPurpose(OperatorCommandType.UseTypeCallBack, e.Owner, e.Purpose, false);
+                CommandCenter.Instance.ResolveAgentExpressPurpose(OperatorCommandType.UseTypeCallBack, e.Owner, e.Purpose,
+                    m_FunctionAreas.TryGetValue(e.Owner, out area) && !area.AcceptBatchChange(b => b.AgentFunctionType_Express == e.Purpose));
         }
 
         private void FrmMain_Disposed(object sender, EventArgs e)

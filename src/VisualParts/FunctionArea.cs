@@ -38,7 +38,6 @@ namespace QUARANIA.VisualParts
         {
             InitializeComponent();
             m_AppType = aft;
-            Subscribe();
             if (aft == AppliableFunctionType.AgentExpressOut || aft == AppliableFunctionType.AgentExpressIn || aft == AppliableFunctionType.AgentExpressOut4Bar)
             {
                 // 自上而下：批量头、记录编辑、命令、表格
@@ -48,8 +47,11 @@ namespace QUARANIA.VisualParts
                 this.Controls.Add(m_Header);
                 btnAdd.Visible = true;
             }
+            // 在批量头之后订阅：语言变更时批量头先重建其列表，再由本区域交给它常用附言
+            Subscribe();
             this.Disposed += (s, e) => m_Unsubscribe();
             ApplyTexts();
+            SendNotices();
             ShowRecords();
         }
 
@@ -74,6 +76,9 @@ namespace QUARANIA.VisualParts
         /// </summary>
         public ResultData ImportFile(string filepath)
         {
+            // 快捷代发/代收先检查批量头，记录按其银行类型检查
+            if (null != m_Header && !m_Header.CheckData())
+                return new ResultData() { Result = false, Message = string.Empty };
             BatchHeader batch = null == m_Header ? null : m_Header.BatchInfo;
             if (null == batch && HasBatch)
                 batch = new BatchHeader();
@@ -108,6 +113,11 @@ namespace QUARANIA.VisualParts
             bool ok = MatchFileDataHelper.Instance.SaveDataToTXT(m_Data, m_AppType, filepath, bbType);
             if (ok && IsT53bar)
                 CommandCenter.Instance.ResolveOperate(OperatorCommandType.Save, m_AppType);
+            // 批量头勾选了保存付款人账号、保存附言时，存入付款人名录和常用附言
+            if (ok && null != batch && batch.CanAddPayer && !string.IsNullOrEmpty(batch.Payer.Account))
+                CommandCenter.Instance.ResolvePayer(OperatorCommandType.Submit, batch.Payer, 0, m_AppType);
+            if (ok && null != batch && batch.CanAddNotice && !string.IsNullOrEmpty(batch.Addtion))
+                CommandCenter.Instance.ResolveNotice(OperatorCommandType.Submit, new NoticeInfo() { Content = batch.Addtion }, m_AppType);
             return new ResultData() { Result = ok, Message = ok ? filepath : FrmMain.EnumText(MultiLanguageDataHelper.Msg1901) };
         }
 
@@ -146,6 +156,22 @@ namespace QUARANIA.VisualParts
                     ((List<object>)m_Data).Add(pair = NewBatch(batch));
             }
             ((List<AgentExpress>)pair[1]).Add(m_Editor.AgentExpress);
+            ShowRecords();
+            return true;
+        }
+
+        /// <summary>
+        /// 批量头请求变更银行类型或用途时：表格中有记录、且记录所属批量头不是所请求的值（unchanged）时，询问是否删除当前数据，确定则清空记录。
+        /// Bar版记录按银行类型分组，不询问。返回是否接受变更
+        /// </summary>
+        public bool AcceptBatchChange(Predicate<BatchHeader> unchanged)
+        {
+            if (null == Records || Records.Count == 0 || m_AppType == AppliableFunctionType.AgentExpressOut4Bar || unchanged((BatchHeader)((List<object>)m_Data)[0]))
+                return true;
+            if (MessageBoxExHelper.Instance.Show(FrmMain.EnumText(MultiLanguageDataHelper.Msg1925), CommonInformations.Instance.GetFormMainTextByVersion(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return false;
+            m_Data = null;
+            m_IsErrorLog = false;
             ShowRecords();
             return true;
         }
@@ -292,6 +318,16 @@ namespace QUARANIA.VisualParts
             btnErrorLog.Text = FrmMain.EnumText(OperatorCommandType.ErrorData);
         }
 
+        /// <summary>
+        /// 经附言命令将本功能的常用附言交给批量头
+        /// </summary>
+        private void SendNotices()
+        {
+            List<NoticeInfo> notices;
+            if (null != m_Header && SystemSettings.Instance.Notices.TryGetValue(m_AppType, out notices))
+                CommandCenter.Instance.ResolveNotice(OperatorCommandType.Submit, notices, m_AppType);
+        }
+
         private static void ShowMessage(ResultData rd)
         {
             if (!rd.Result && !string.IsNullOrEmpty(rd.Message))
@@ -336,7 +372,7 @@ namespace QUARANIA.VisualParts
             EventHandler<SpplyFinancingOrderEventArgs> h16 = (s, e) => OnRecords(e.Command, e.OwnerType, null, e.SpplyFinancingOrderList);
             EventHandler<SpplyFinancingBillEventArgs> h17 = (s, e) => OnRecords(e.Command, e.OwnerType, null, e.SpplyFinancingBillList);
             EventHandler<SpplyFinancingPayOrReceiptEventArgs> h18 = (s, e) => OnRecords(e.Command, e.OwnerType, null, e.SpplyFinancingPayOrReceiptList);
-            EventHandler<LanguageChangedEventArgs> h19 = (s, e) => ApplyTexts();
+            EventHandler<LanguageChangedEventArgs> h19 = (s, e) => { ApplyTexts(); SendNotices(); };
             cc.OnTransferEventHandler += h1;
             cc.OnAgentExpressEventHandler += h2;
             cc.OnAgentNormalEventHandler += h3;
@@ -429,10 +465,14 @@ namespace QUARANIA.VisualParts
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
+            if (!AddRecord())
+                return;
             // 收款人未保存时，询问是否保存到收款人名录
-            if (AddRecord() && m_Editor.CanAdd && MessageBoxExHelper.Instance.Show(string.Format("{0} {1}", FrmMain.EnumText(MultiLanguageDataHelper.Msg1904), m_Editor.AgentExpress.AccountName),
+            if (m_Editor.CanAdd && MessageBoxExHelper.Instance.Show(string.Format("{0} {1}", FrmMain.EnumText(MultiLanguageDataHelper.Msg1904), m_Editor.AgentExpress.AccountName),
                 CommonInformations.Instance.GetFormMainTextByVersion(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 SavePayee();
+            // 清空编辑面板，以录入下一条记录
+            CommandCenter.Instance.ResolveAgentExpress(OperatorCommandType.Reset, null, null, m_AppType, OperatorCommandType.Empty);
         }
         #endregion
     }

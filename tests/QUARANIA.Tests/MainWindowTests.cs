@@ -166,8 +166,14 @@ namespace QUARANIA.Tests
                 Assert.True(area.AddRecord());
                 Assert.Equal(new[] { "张三", "李四" }, GridColumn(area, "AccountName"));
 
+                // 保存付款人账号 / 保存附言 ticked: a successful save puts both into their directories.
+                Part<CheckBox>(header, "chbSaveNotice").Checked = true;
+                Part<ComboBoxCanValidate>(header, "cbNotice").Text = "Year end bonus";
+                Assert.DoesNotContain(SystemSettings.Instance.PayerList, p => p.Account == "6222000011112222");
                 string saved = Path.Combine(dir, "express.txt");
                 Assert.True(area.SaveBatchFile(saved).Result);
+                Assert.Contains(SystemSettings.Instance.PayerList, p => p.Account == "6222000011112222");
+                Assert.Contains(SystemSettings.Instance.Notices[AppliableFunctionType.AgentExpressOut], n => n.Content == "Year end bonus");
 
                 IList before = area.Records;
                 Part<ComboBoxCanValidate>(header, "cbAccount").Text = "";
@@ -176,6 +182,47 @@ namespace QUARANIA.Tests
                 Assert.Equal(new[] { "100.00", "200.00" }, GridColumn(area, "Amount"));
                 Assert.NotSame(before, area.Records);
                 Assert.Equal("6222000011112222", Part<ComboBoxCanValidate>(header, "cbAccount").Text);
+            }
+        }
+
+        [Fact]
+        public void BankTypeChangeWithRecordsAnsweredNoKeepsRecordsAndBankType()
+        {
+            Start();
+            using (var frm = Program.CreateMainWindow())
+            {
+                frm.Show();
+                FunctionArea area = Choose(frm, "快捷代收");
+                var header = Part<BatchAgentExpressHeader>(area, "m_Header");
+                var editor = Part<AgentExpressEditor>(area, "m_Editor");
+                Part<ComboBoxCanValidate>(header, "cbAccount").Text = "6222000011113333";
+                Part<TextBoxCanValidate>(header, "tbName").Text = "乙公司";
+                Part<ComboBoxCanValidate>(editor, "cmbPayeeAccountProvince").SelectedIndex = 0;
+                Part<TextBoxCanValidate>(editor, "edtAccount").Text = "6222020200112233445";
+                Part<TextBoxCanValidate>(editor, "edtName").Text = "张三";
+                Part<TextBoxCanValidate>(editor, "edtAmount").Text = "100.00";
+                Assert.True(area.AddRecord());
+
+                // The window asks (Msg1925) before the records go: answer No, as a user would.
+                bool asked = false;
+                var answer = new System.Windows.Forms.Timer { Interval = 200 };
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Button no in Application.OpenForms.Cast<Form>().ToArray().SelectMany(box => box.Controls.OfType<Button>()).Where(b => b.Text == "No"))
+                    {
+                        asked = true;
+                        no.PerformClick();
+                    }
+                };
+                answer.Start();
+                var bankType = Part<ComboBoxCanValidate>(header, "cmbBankType");
+                try { bankType.SelectedIndex = 1; }
+                finally { answer.Stop(); }
+
+                Assert.True(asked);
+                Assert.Equal(0, bankType.SelectedIndex);
+                Assert.Equal(AgentTransferBankType.Raltavio, header.BatchInfo.BankType);
+                Assert.Equal(new[] { "张三" }, GridColumn(area, "AccountName"));
             }
         }
 
