@@ -421,18 +421,12 @@ namespace QUARANIA.MatchFile
 
             xi = nextIndex;
             xi++;
-            nextIndex = FindNextIndex(buffer, xi, 0x41, 6);
-            length1 = nextIndex - xi;
-            int snTobreak = GetGroupLength(buffer.GetRange(xi, length1));
-            while (snTobreak == -1)
-            {
-                nextIndex = FindNextIndex(buffer, nextIndex + 1, 0x41, 6);
-                length1 = nextIndex - xi;
-                snTobreak = GetGroupLength(buffer.GetRange(xi, length1));
-            }
-
-            datazipList = buffer.GetRange(xi + snTobreak, length1 - snTobreak);
-            xi = nextIndex;
+            //数据之前写有其长度（GetByte64C，1 至 5 字节），按该长度读取；其首字节可作两种读法时（如 128 写作 80），
+            //取所读数据正好止于末尾 41 20 与 32 字节 HMAC 之前的那种
+            int lengthCount = 1;
+            while (xi + lengthCount + GetLength(buffer.GetRange(xi, lengthCount)) != buffer.Count - 34)
+                lengthCount++;
+            datazipList = buffer.GetRange(xi + lengthCount, GetLength(buffer.GetRange(xi, lengthCount)));
 
         }
 

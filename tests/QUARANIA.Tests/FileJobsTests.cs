@@ -20,17 +20,21 @@ namespace QUARANIA.Tests
             var file = Path.Combine(dir, "批量-C1-1.txt");
             var sef = Path.Combine(dir, "批量-C1-1.sef");
             const string text = "6222000011112222|张三|100.00\r\n6222000033334444|李四|25.50\r\n";
-            // The IV is random: encrypt until it holds a 0x40 byte, the case the IV search used to fail on.
-            for (int i = 0; i < 500; i++)
+            // The IV is random, and so is the encrypted block: encrypt until one file's IV has held a 0x40 byte and one
+            // file's block (after 40 and its two-byte length) has started with 0x41, the cases the IV and block searches failed on.
+            bool ivCase = false, blockCase = false;
+            for (int i = 0; i < 5000 && !(ivCase && blockCase); i++)
             {
                 File.WriteAllText(file, text, Gbk);
                 Assert.True(FileDataPasswordHelper.Instance.MakeToPWD(file, "密码123").Result);
                 Assert.False(File.Exists(file));
                 var bytes = File.ReadAllBytes(sef);
                 int iv = IndexOf(bytes, new byte[] { 0x53, 0x01, 0x71, 0x54, 0x08 }) + 5;
-                if (bytes.Skip(iv).Take(8).Contains((byte)0x40))
-                    break;
+                ivCase |= bytes.Skip(iv).Take(8).Contains((byte)0x40);
+                blockCase |= bytes[iv + 11] == 0x41;
+                Assert.Equal(text, File.ReadAllText(FileDataPasswordHelper.Instance.MakeFromPWD(sef, "密码123"), Gbk));
             }
+            Assert.True(ivCase && blockCase);
 
             Assert.ThrowsAny<Exception>(() => FileDataPasswordHelper.Instance.MakeFromPWD(sef, "密码124"));
             var back = FileDataPasswordHelper.Instance.MakeFromPWD(sef, "密码123");
