@@ -387,7 +387,14 @@ namespace QUARANIA.VisualParts
         /// </summary>
         public ResultData EncryptFile(string filepath, string password)
         {
-            return FileDataPasswordHelper.Instance.MakeToPWD(filepath, password);
+            try
+            {
+                return FileDataPasswordHelper.Instance.MakeToPWD(filepath, password);
+            }
+            catch (Exception ex)
+            {
+                return new ResultData() { Result = false, Message = ex.Message };
+            }
         }
 
         /// <summary>
