@@ -150,12 +150,14 @@ namespace QUARANIA.VisualParts
         }
 
         /// <summary>
-        /// 重新绑定名录，编辑区换成一条新数据（编辑的总是副本，不直接改名录）
+        /// 重新绑定名录，编辑区换成一条新数据（编辑的总是副本，不直接改名录）；
+        /// 每次经新的 BindingSource 绑定（名录列表不报告增删，沿用旧的位置会越界），绑定后没有当前行，选中任一行即载入
         /// </summary>
         private void RefreshList()
         {
             m_Grid.DataSource = null;
-            m_Grid.DataSource = m_List();
+            m_Grid.DataSource = new BindingSource(m_List(), null);
+            m_Grid.CurrentCell = null;
             m_Editor.SelectedObject = Activator.CreateInstance(m_ItemType);
         }
 

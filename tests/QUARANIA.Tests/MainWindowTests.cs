@@ -41,7 +41,7 @@ namespace QUARANIA.Tests
             SystemTests.Start();
         }
 
-        static T Part<T>(object owner, string name)
+        internal static T Part<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }

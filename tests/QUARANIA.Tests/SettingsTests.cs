@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
 using QUARANIA.Entities;
 using QUARANIA.EnumTypes;
 using QUARANIA.SysCoach;
@@ -56,6 +57,29 @@ namespace QUARANIA.Tests
             payees.Edit(1, Payee("1003", "丙"));
             payees.Delete(0);
             Assert.Equal(new[] { "1003" }, SystemSettings.Instance.PayeeList.Select(p => p.Account));
+        }
+
+        [Fact]
+        public void DeletingTheLastRowOfADirectoryLeavesNoRowCurrentAndAChosenRowLoads()
+        {
+            Start();
+            using (var frm = Program.CreateMainWindow())
+            {
+                frm.Show();
+                var list = MainWindowTests.Part<ListBox>(frm, "lbFunctions");
+                list.SelectedIndex = list.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf("本单位账户");
+                SettingsAreaDirectory payers = ((SettingsArea)MainWindowTests.Part<Panel>(frm, "pnlArea").Controls[0]).Directories.Single();
+                payers.Add(new PayerInfo { Account = "2001", Name = "甲公司" });
+                payers.Add(new PayerInfo { Account = "2002", Name = "乙公司" });
+                var grid = MainWindowTests.Part<DataGridView>(payers, "m_Grid");
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                payers.Controls.OfType<FlowLayoutPanel>().Single().Controls.Cast<Button>().Single(b => b.Text == "删除").PerformClick();
+
+                Assert.Equal(new[] { "2001" }, SystemSettings.Instance.PayerList.Select(p => p.Account));
+                Assert.Null(grid.CurrentRow);
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Assert.Equal("2001", ((PayerInfo)MainWindowTests.Part<PropertyGrid>(payers, "m_Editor").SelectedObject).Account);
+            }
         }
 
         [Fact]
