@@ -345,8 +345,9 @@ namespace QUARANIA.FileIO
                 // From the eighth stored row on, when the separator is a comma, the line is split
                 // on quote-comma-quote so that commas inside quoted fields stay in one field. Each
                 // piece is then wrapped in quotes again. For example, "a","b,c" splits into "a and
-                // b,c" and comes back as "a" and "b,c". ls.Count counts only stored rows, because
-                // empty lines are skipped before this test.
+                // b,c" and comes back as "a" and "b,c". An empty first or last field leaves a lone
+                // quote, which is closed to "". ls.Count counts only stored rows, because empty
+                // lines are skipped before this test.
                 if (ls.Count >= 7 && separactor.Equals(","))
                 {
                     string sepa = "\",\"";
@@ -359,7 +360,7 @@ namespace QUARANIA.FileIO
                         {
                             if (!fields[i].StartsWith("\""))
                                 fields[i] = "\"" + fields[i];
-                            if (!fields[i].EndsWith("\""))
+                            if (!fields[i].EndsWith("\"") || fields[i] == "\"")
                                 fields[i] = fields[i] + "\"";
                         }
                     }

@@ -243,17 +243,17 @@ namespace QUARANIA.MatchFile
         }
 
         /// <summary>
-        /// Joins items with the separator. A separator is written only once the builder already
-        /// holds text.
+        /// Joins items with the separator, one between each two items, so an empty item keeps
+        /// its place.
         /// </summary>
         private string CombeList(List<string> fields, string separactor)
         {
             StringBuilder resultSb = new StringBuilder();
-            foreach (string item in fields)
+            for (int i = 0; i < fields.Count; i++)
             {
-                if (!string.IsNullOrEmpty(resultSb.ToString()))
+                if (i > 0)
                     resultSb.Append(separactor);
-                resultSb.Append(item);
+                resultSb.Append(fields[i]);
             }
             return resultSb.ToString();
         }

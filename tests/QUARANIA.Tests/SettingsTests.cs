@@ -173,6 +173,27 @@ namespace QUARANIA.Tests
             Assert.DoesNotContain("\"d13\"", lines[7]);
         }
 
+        [Theory]
+        [InlineData(".csv", ",", "\"")]
+        [InlineData(".txt", "|", "")]
+        public void AStatementRowWithEmptyFirstAndLastColumnsKeepsEveryColumn(string ext, string sep, string quote)
+        {
+            Start();
+            string Row(Func<int, string> cell) => string.Join(sep, Enumerable.Range(0, 38).Select(cell));
+            string source = Path.Combine(dir, "statement" + ext);
+            File.WriteAllLines(source, Enumerable.Range(1, 6).Select(i => "info" + i)
+                .Concat(new[] { Row(i => "c" + i), Row(i => quote + (i == 0 || i == 37 ? "" : i == 13 ? "-150.00" : "d" + i) + quote) }), Encoding.Default);
+
+            SettingsArea area = new SettingsArea(FunctionInSettingType.TodayTransferMg);
+            Assert.Equal(string.Empty, area.ConvertStatement(source));
+            string target = Path.Combine(dir, "converted" + ext);
+            Assert.True(area.SaveStatement(target));
+
+            string[] fields = File.ReadAllLines(target, Encoding.Default)[7].Split(sep[0]);
+            Assert.Equal(39, fields.Length);
+            Assert.Equal(new[] { quote + quote, quote + "d1" + quote, quote + quote, quote + "-150.00" + quote, "" }, new[] { fields[0], fields[1], fields[36], fields[37], fields[38] });
+        }
+
         [Fact]
         public void ADirectoryIsExportedAndImportedBack()
         {
