@@ -137,9 +137,9 @@ namespace QUARANIA.VisualParts
             }
         }
 
-        private void AddFunctionTexts(System.Collections.IList items)
+        private void AddFunctionTexts(System.Collections.IList items, IEnumerable<AppliableFunctionType> functions)
         {
-            foreach (AppliableFunctionType aft in EnumListHelper<AppliableFunctionType>.GetList())
+            foreach (AppliableFunctionType aft in functions)
             {
                 if (AppliableFunctionType._Empty == aft)
                     continue;
@@ -200,7 +200,7 @@ namespace QUARANIA.VisualParts
         private void InitNotices()
         {
             cbOwner = new ComboBox() { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
-            AddFunctionTexts(cbOwner.Items);
+            AddFunctionTexts(cbOwner.Items, EnumListHelper<AppliableFunctionType>.GetList());
             cbOwner.SelectedIndexChanged += (s, e) => ShowNotices();
             tbNotice = new TextBox() { Dock = DockStyle.Top };
             lbNotices = new ListBox() { Dock = DockStyle.Fill };
@@ -250,7 +250,7 @@ namespace QUARANIA.VisualParts
         private void InitFunctions()
         {
             clbFunctions = new CheckedListBox() { Dock = DockStyle.Fill, CheckOnClick = true };
-            AddFunctionTexts(clbFunctions.Items);
+            AddFunctionTexts(clbFunctions.Items, EditionFunctions());
             for (int i = 0; i < m_Functions.Count; i++)
                 clbFunctions.SetItemChecked(i, IsFunctionShown(m_Functions[i]));
             Button btnSubmit = CreateButton(OperatorCommandType.Submit, (s, e) =>
@@ -266,6 +266,19 @@ namespace QUARANIA.VisualParts
         }
 
         /// <summary>
+        /// 当前版本的全部功能：按主窗口列出功能的同一规则（FrmMain.VisibleFunctions），其间视全部功能为显示
+        /// </summary>
+        private static List<AppliableFunctionType> EditionFunctions()
+        {
+            AppliableFunctionType types = SystemSettings.Instance.AppliableTypes, typesBar = SystemSettings.Instance.AppliableTypes4Bar;
+            SystemSettings.Instance.AppliableTypes = SystemSettings.Instance.AppliableTypes4Bar = (AppliableFunctionType)(-1);
+            List<AppliableFunctionType> functions = FrmMain.VisibleFunctions();
+            SystemSettings.Instance.AppliableTypes = types;
+            SystemSettings.Instance.AppliableTypes4Bar = typesBar;
+            return functions;
+        }
+
+        /// <summary>
         /// 功能是否显示：Bar 版功能（负值）记在 AppliableTypes4Bar，其余记在 AppliableTypes
         /// </summary>
         public static bool IsFunctionShown(AppliableFunctionType aft)
@@ -275,12 +288,20 @@ namespace QUARANIA.VisualParts
         }
 
         /// <summary>
-        /// 提交要显示的功能；处理程序保存后发出 ResolveMoveMenu，主窗口据此刷新功能列表
+        /// 提交要显示的功能；处理程序保存后发出 ResolveMoveMenu，主窗口据此刷新功能列表。
+        /// 只改所列（当前版本）的功能，另一版本的设置保持原样
         /// </summary>
         public void SubmitFunctions(IEnumerable<AppliableFunctionType> shown)
         {
-            AppliableFunctionType visible = AppliableFunctionType._Empty;
-            AppliableFunctionType visibleBar = AppliableFunctionType._Empty;
+            AppliableFunctionType visible = SystemSettings.Instance.AppliableTypes;
+            AppliableFunctionType visibleBar = SystemSettings.Instance.AppliableTypes4Bar;
+            foreach (AppliableFunctionType aft in m_Functions)
+            {
+                if (aft < 0)
+                    visibleBar &= ~aft;
+                else
+                    visible &= ~aft;
+            }
             foreach (AppliableFunctionType aft in shown)
             {
                 if (aft < 0)
@@ -299,7 +320,7 @@ namespace QUARANIA.VisualParts
             TableLayoutPanel passwords = new TableLayoutPanel() { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 2 };
             foreach (AppliableFunctionType aft in m_PasswordTypes)
             {
-                CheckBox chk = new CheckBox() { Text = FrmMain.EnumText(aft), AutoSize = true };
+                CheckBox chk = new CheckBox() { Text = string.Format(FrmMain.EnumText(MultiLanguageDataHelper.Msg1978), FrmMain.EnumText(aft)), AutoSize = true };
                 TextBox tb = new TextBox() { PasswordChar = '*', Width = 200 };
                 switch (aft)
                 {
