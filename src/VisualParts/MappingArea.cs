@@ -16,9 +16,13 @@ namespace QUARANIA.VisualParts
     public partial class MappingArea : UserControl
     {
         private AppliableFunctionType m_AppType;
+        /// <summary>
+        /// 设置类功能的匹配（境内人民币收款人导入客户文件）；业务功能的匹配时为Empty
+        /// </summary>
+        private FunctionInSettingType m_SettingType;
 
         /// <summary>
-        /// aft为_Empty时（设置入口）先选择功能
+        /// aft为_Empty时（设置入口）先选择功能，列表末尾为境内人民币收款人
         /// </summary>
         public MappingArea(AppliableFunctionType aft)
         {
@@ -32,6 +36,7 @@ namespace QUARANIA.VisualParts
             List<AppliableFunctionType> functions = FrmMain.VisibleFunctions();
             cmbFunction.Tag = functions;
             functions.ForEach(o => cmbFunction.Items.Add(FrmMain.EnumText(o)));
+            cmbFunction.Items.Add(FrmMain.EnumText(FunctionInSettingType.PayeeMg));
             LoadFunction(aft);
         }
 
@@ -42,17 +47,42 @@ namespace QUARANIA.VisualParts
         public void LoadFunction(AppliableFunctionType aft)
         {
             m_AppType = aft;
+            m_SettingType = FunctionInSettingType.Empty;
             grid.Rows.Clear();
             colColumn.Items.Clear();
             colColumn.Items.Add(string.Empty);
             if (aft == AppliableFunctionType._Empty)
                 return;
             MappingsRelationSettings relation = SystemInit.Instance.GetMappingRelation(aft);
-            MappingsRelationSettings current;
-            SystemSettings.Instance.BatchMappingSettings.TryGetValue(aft, out current);
+            MappingsRelationSettings current = CurrentMapping();
             tbSeparator.Text = null == current ? string.Empty : current.SeperateChar;
             AddRows(relation.BatchFieldsMappings.Keys, null == current ? null : current.BatchFieldsMappings.Values, SystemInit.Instance.GetBatchRegexDescription(aft), true);
             AddRows(relation.FieldsMappings.Keys, null == current ? null : current.FieldsMappings.Values, SystemInit.Instance.GetRegexDescription(aft), false);
+        }
+
+        /// <summary>
+        /// 列出设置类功能（境内人民币收款人）的字段、当前匹配的数据列及格式说明（没有批量头字段）
+        /// </summary>
+        public void LoadSetting(FunctionInSettingType fst)
+        {
+            LoadFunction(AppliableFunctionType._Empty);
+            m_SettingType = fst;
+            MappingsRelationSettings current = CurrentMapping();
+            tbSeparator.Text = current.SeperateChar;
+            AddRows(SystemInit.Instance.GetMappingRelation(fst).FieldsMappings.Keys, current.FieldsMappings.Values, SystemInit.Instance.GetRegexDescription(fst), false);
+        }
+
+        /// <summary>
+        /// 当前所选功能已保存的匹配，未保存时为null
+        /// </summary>
+        private MappingsRelationSettings CurrentMapping()
+        {
+            MappingsRelationSettings current;
+            if (FunctionInSettingType.Empty != m_SettingType)
+                SystemSettings.Instance.BatchSettingsMappingSettings.TryGetValue(m_SettingType, out current);
+            else
+                SystemSettings.Instance.BatchMappingSettings.TryGetValue(m_AppType, out current);
+            return current;
         }
 
         /// <summary>
@@ -77,8 +107,7 @@ namespace QUARANIA.VisualParts
         /// </summary>
         public List<string> LoadSampleFile(string filepath)
         {
-            MappingsRelationSettings current;
-            SystemSettings.Instance.BatchMappingSettings.TryGetValue(m_AppType, out current);
+            MappingsRelationSettings current = CurrentMapping();
             List<string> header = MatchFileDataHelper.Instance.GetFileHeader(filepath, tbSeparator.Text, null == current ? 1 : current.StartRowIndex);
             foreach (string cell in header)
             {
@@ -89,13 +118,13 @@ namespace QUARANIA.VisualParts
         }
 
         /// <summary>
-        /// 经CommandCenter保存所选的匹配（退出时存入Data\MappingsRelation.xml）
+        /// 经CommandCenter保存所选的匹配（业务功能的匹配退出时存入Data\MappingsRelation.xml；境内人民币收款人的匹配只在本次运行中有效）
         /// </summary>
         public void SaveMapping()
         {
             grid.EndEdit();
-            MappingsRelationSettings current;
-            if (!SystemSettings.Instance.BatchMappingSettings.TryGetValue(m_AppType, out current))
+            MappingsRelationSettings current = CurrentMapping();
+            if (null == current)
                 current = SystemInit.Instance.GetMappingRelation(m_AppType);
             MappingsRelationSettings mrs = new MappingsRelationSettings()
             {
@@ -109,15 +138,18 @@ namespace QUARANIA.VisualParts
                 Dictionary<string, string> target = (bool)row.Tag ? mrs.BatchFieldsMappings : mrs.FieldsMappings;
                 target.Add("a" + (target.Count + 1), Convert.ToString(row.Cells[colColumn.Index].Value));
             }
-            CommandCenter.Instance.ResolveFieldMapping(OperatorCommandType.MappingSettingResolve, m_AppType, FunctionInSettingType.Empty, mrs);
+            CommandCenter.Instance.ResolveFieldMapping(OperatorCommandType.MappingSettingResolve, m_AppType, m_SettingType, mrs);
         }
         #endregion
 
         #region 事件处理
         private void cmbFunction_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmbFunction.SelectedIndex >= 0)
-                LoadFunction((cmbFunction.Tag as List<AppliableFunctionType>)[cmbFunction.SelectedIndex]);
+            List<AppliableFunctionType> functions = cmbFunction.Tag as List<AppliableFunctionType>;
+            if (cmbFunction.SelectedIndex >= functions.Count)
+                LoadSetting(FunctionInSettingType.PayeeMg);
+            else if (cmbFunction.SelectedIndex >= 0)
+                LoadFunction(functions[cmbFunction.SelectedIndex]);
         }
 
         private void btnSample_Click(object sender, EventArgs e)
@@ -137,7 +169,7 @@ namespace QUARANIA.VisualParts
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (m_AppType != AppliableFunctionType._Empty)
+            if (m_AppType != AppliableFunctionType._Empty || m_SettingType != FunctionInSettingType.Empty)
                 SaveMapping();
         }
 

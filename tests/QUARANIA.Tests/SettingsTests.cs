@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using QUARANIA.ConvertHelper;
 using QUARANIA.Entities;
 using QUARANIA.EnumTypes;
 using QUARANIA.SysCoach;
@@ -38,6 +39,14 @@ namespace QUARANIA.Tests
             typeof(SystemTests).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { emptyData });
         }
 
+        /// <summary>Chooses the entry in the main window's list, as a click would, and gives its area.</summary>
+        static Control Choose(FrmMain frm, string entry)
+        {
+            var list = MainWindowTests.Part<ListBox>(frm, "lbFunctions");
+            list.SelectedIndex = list.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf(entry);
+            return MainWindowTests.Part<Panel>(frm, "pnlArea").Controls[0];
+        }
+
         static PayeeInfo Payee(string account, string name)
         {
             return new PayeeInfo { Account = account, Name = name, OpenBankName = "中国银行北京分行" };
@@ -66,9 +75,7 @@ namespace QUARANIA.Tests
             using (var frm = Program.CreateMainWindow())
             {
                 frm.Show();
-                var list = MainWindowTests.Part<ListBox>(frm, "lbFunctions");
-                list.SelectedIndex = list.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf("本单位账户");
-                SettingsAreaDirectory payers = ((SettingsArea)MainWindowTests.Part<Panel>(frm, "pnlArea").Controls[0]).Directories.Single();
+                SettingsAreaDirectory payers = ((SettingsArea)Choose(frm, "本单位账户")).Directories.Single();
                 payers.Add(new PayerInfo { Account = "2001", Name = "甲公司" });
                 payers.Add(new PayerInfo { Account = "2002", Name = "乙公司" });
                 var grid = MainWindowTests.Part<DataGridView>(payers, "m_Grid");
@@ -79,6 +86,32 @@ namespace QUARANIA.Tests
                 Assert.Null(grid.CurrentRow);
                 grid.CurrentCell = grid.Rows[0].Cells[0];
                 Assert.Equal("2001", ((PayerInfo)MainWindowTests.Part<PropertyGrid>(payers, "m_Editor").SelectedObject).Account);
+            }
+        }
+
+        [Fact]
+        public void APayeeFileMappedOnTheMappingScreenIsImportedIntoThePayees()
+        {
+            Start();
+            var M = MultiLanguageConvertHelper.Instance;
+            string sample = Path.Combine(dir, "payees.csv");
+            File.WriteAllLines(sample, new[] { "编号,账号,户名,开户行", "001,6222021234567890,张三,", "002,6212340000000001,李四,某某商业银行上海分行" }, Encoding.UTF8);
+            using (var frm = Program.CreateMainWindow())
+            {
+                frm.Show();
+                var mapping = (MappingArea)Choose(frm, "批量转换设置");
+                var functions = MainWindowTests.Part<ComboBox>(mapping, "cmbFunction");
+                functions.SelectedIndex = functions.Items.IndexOf("境内人民币收款人");
+                MainWindowTests.Part<TextBox>(mapping, "tbSeparator").Text = ",";
+                mapping.LoadSampleFile(sample);
+                var fields = MainWindowTests.Part<DataGridView>(mapping, "grid");
+                foreach (var pair in new[] { Tuple.Create(M.Settings_PayeeMsg_Payee_SerialNo, "编号"), Tuple.Create(M.Settings_PayeeMsg_Payee_Account, "账号"), Tuple.Create(M.Settings_PayeeMsg_Payee_Name, "户名"), Tuple.Create(M.Settings_PayeeMsg_Payee_OpenBankName, "开户行") })
+                    fields.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == pair.Item1).Cells[1].Value = pair.Item2;
+                MainWindowTests.Part<Button>(mapping, "btnSave").PerformClick();
+
+                SettingsAreaDirectory payees = ((SettingsArea)Choose(frm, "境内人民币收款人")).Directories.Single();
+                Assert.Equal(string.Empty, payees.ImportCustomerFile(sample));
+                Assert.Equal(new[] { "张三", "李四" }, SystemSettings.Instance.PayeeList.Select(p => p.Name));
             }
         }
 
