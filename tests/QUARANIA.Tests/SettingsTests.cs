@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
+using QUARANIA.ConvertHelper;
 using QUARANIA.Entities;
 using QUARANIA.EnumTypes;
 using QUARANIA.SysCoach;
@@ -37,6 +39,14 @@ namespace QUARANIA.Tests
             typeof(SystemTests).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { emptyData });
         }
 
+        /// <summary>Chooses the entry in the main window's list, as a click would, and gives its area.</summary>
+        static Control Choose(FrmMain frm, string entry)
+        {
+            var list = MainWindowTests.Part<ListBox>(frm, "lbFunctions");
+            list.SelectedIndex = list.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf(entry);
+            return MainWindowTests.Part<Panel>(frm, "pnlArea").Controls[0];
+        }
+
         static PayeeInfo Payee(string account, string name)
         {
             return new PayeeInfo { Account = account, Name = name, OpenBankName = "中国银行北京分行" };
@@ -56,6 +66,53 @@ namespace QUARANIA.Tests
             payees.Edit(1, Payee("1003", "丙"));
             payees.Delete(0);
             Assert.Equal(new[] { "1003" }, SystemSettings.Instance.PayeeList.Select(p => p.Account));
+        }
+
+        [Fact]
+        public void DeletingTheLastRowOfADirectoryLeavesNoRowCurrentAndAChosenRowLoads()
+        {
+            Start();
+            using (var frm = Program.CreateMainWindow())
+            {
+                frm.Show();
+                SettingsAreaDirectory payers = ((SettingsArea)Choose(frm, "本单位账户")).Directories.Single();
+                payers.Add(new PayerInfo { Account = "2001", Name = "甲公司" });
+                payers.Add(new PayerInfo { Account = "2002", Name = "乙公司" });
+                var grid = MainWindowTests.Part<DataGridView>(payers, "m_Grid");
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                payers.Controls.OfType<FlowLayoutPanel>().Single().Controls.Cast<Button>().Single(b => b.Text == "删除").PerformClick();
+
+                Assert.Equal(new[] { "2001" }, SystemSettings.Instance.PayerList.Select(p => p.Account));
+                Assert.Null(grid.CurrentRow);
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Assert.Equal("2001", ((PayerInfo)MainWindowTests.Part<PropertyGrid>(payers, "m_Editor").SelectedObject).Account);
+            }
+        }
+
+        [Fact]
+        public void APayeeFileMappedOnTheMappingScreenIsImportedIntoThePayees()
+        {
+            Start();
+            var M = MultiLanguageConvertHelper.Instance;
+            string sample = Path.Combine(dir, "payees.csv");
+            File.WriteAllLines(sample, new[] { "编号,账号,户名,开户行", "001,6222021234567890,张三,", "002,6212340000000001,李四,某某商业银行上海分行" }, Encoding.UTF8);
+            using (var frm = Program.CreateMainWindow())
+            {
+                frm.Show();
+                var mapping = (MappingArea)Choose(frm, "批量转换设置");
+                var functions = MainWindowTests.Part<ComboBox>(mapping, "cmbFunction");
+                functions.SelectedIndex = functions.Items.IndexOf("境内人民币收款人");
+                MainWindowTests.Part<TextBox>(mapping, "tbSeparator").Text = ",";
+                mapping.LoadSampleFile(sample);
+                var fields = MainWindowTests.Part<DataGridView>(mapping, "grid");
+                foreach (var pair in new[] { Tuple.Create(M.Settings_PayeeMsg_Payee_SerialNo, "编号"), Tuple.Create(M.Settings_PayeeMsg_Payee_Account, "账号"), Tuple.Create(M.Settings_PayeeMsg_Payee_Name, "户名"), Tuple.Create(M.Settings_PayeeMsg_Payee_OpenBankName, "开户行") })
+                    fields.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == pair.Item1).Cells[1].Value = pair.Item2;
+                MainWindowTests.Part<Button>(mapping, "btnSave").PerformClick();
+
+                SettingsAreaDirectory payees = ((SettingsArea)Choose(frm, "境内人民币收款人")).Directories.Single();
+                Assert.Equal(string.Empty, payees.ImportCustomerFile(sample));
+                Assert.Equal(new[] { "张三", "李四" }, SystemSettings.Instance.PayeeList.Select(p => p.Name));
+            }
         }
 
         [Fact]
@@ -147,6 +204,27 @@ namespace QUARANIA.Tests
             Assert.EndsWith("\"d37\",\"-150.00\",", lines[7]);
             Assert.EndsWith("\"d37\",,\"200.00\"", lines[8]);
             Assert.DoesNotContain("\"d13\"", lines[7]);
+        }
+
+        [Theory]
+        [InlineData(".csv", ",", "\"")]
+        [InlineData(".txt", "|", "")]
+        public void AStatementRowWithEmptyFirstAndLastColumnsKeepsEveryColumn(string ext, string sep, string quote)
+        {
+            Start();
+            string Row(Func<int, string> cell) => string.Join(sep, Enumerable.Range(0, 38).Select(cell));
+            string source = Path.Combine(dir, "statement" + ext);
+            File.WriteAllLines(source, Enumerable.Range(1, 6).Select(i => "info" + i)
+                .Concat(new[] { Row(i => "c" + i), Row(i => quote + (i == 0 || i == 37 ? "" : i == 13 ? "-150.00" : "d" + i) + quote) }), Encoding.Default);
+
+            SettingsArea area = new SettingsArea(FunctionInSettingType.TodayTransferMg);
+            Assert.Equal(string.Empty, area.ConvertStatement(source));
+            string target = Path.Combine(dir, "converted" + ext);
+            Assert.True(area.SaveStatement(target));
+
+            string[] fields = File.ReadAllLines(target, Encoding.Default)[7].Split(sep[0]);
+            Assert.Equal(39, fields.Length);
+            Assert.Equal(new[] { quote + quote, quote + "d1" + quote, quote + quote, quote + "-150.00" + quote, "" }, new[] { fields[0], fields[1], fields[36], fields[37], fields[38] });
         }
 
         [Fact]
