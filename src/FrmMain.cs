@@ -78,20 +78,27 @@ namespace QUARANIA
         }
 
         /// <summary>
-        /// 当前版本可见的业务功能：Bar版（v403bar、v501bar、t53bar）列出AppliableTypes4Bar中的Bar功能，其余版本列出AppliableTypes中的功能
+        /// 当前版本的业务功能：Bar版（v403bar、v501bar、t53bar）为Bar功能，其余版本为普通功能
         /// </summary>
-        internal static List<AppliableFunctionType> VisibleFunctions()
+        internal static List<AppliableFunctionType> EditionFunctions()
         {
             bool bar = (SystemSettings.Instance.CurrentVersion & (VersionType.v403bar | VersionType.v501bar | VersionType.t53bar)) != 0;
             List<AppliableFunctionType> result = new List<AppliableFunctionType>();
             foreach (AppliableFunctionType aft in Enum.GetValues(typeof(AppliableFunctionType)))
             {
                 // Bar功能的值为负数
-                if (aft == AppliableFunctionType._Empty) continue;
-                if (aft < 0 ? bar && (SystemSettings.Instance.AppliableTypes4Bar & aft) == aft : !bar && (SystemSettings.Instance.AppliableTypes & aft) == aft)
+                if (aft != AppliableFunctionType._Empty && (aft < 0) == bar)
                     result.Add(aft);
             }
             return result;
+        }
+
+        /// <summary>
+        /// 当前版本可见的业务功能：Bar功能按AppliableTypes4Bar，其余按AppliableTypes
+        /// </summary>
+        internal static List<AppliableFunctionType> VisibleFunctions()
+        {
+            return EditionFunctions().FindAll(aft => aft < 0 ? (SystemSettings.Instance.AppliableTypes4Bar & aft) == aft : (SystemSettings.Instance.AppliableTypes & aft) == aft);
         }
 
         private void ApplyTexts()

@@ -250,7 +250,7 @@ namespace QUARANIA.VisualParts
         private void InitFunctions()
         {
             clbFunctions = new CheckedListBox() { Dock = DockStyle.Fill, CheckOnClick = true };
-            AddFunctionTexts(clbFunctions.Items, EditionFunctions());
+            AddFunctionTexts(clbFunctions.Items, FrmMain.EditionFunctions());
             for (int i = 0; i < m_Functions.Count; i++)
                 clbFunctions.SetItemChecked(i, IsFunctionShown(m_Functions[i]));
             Button btnSubmit = CreateButton(OperatorCommandType.Submit, (s, e) =>
@@ -263,19 +263,6 @@ namespace QUARANIA.VisualParts
             btnSubmit.Dock = DockStyle.Bottom;
             Controls.Add(clbFunctions);
             Controls.Add(btnSubmit);
-        }
-
-        /// <summary>
-        /// 当前版本的全部功能：按主窗口列出功能的同一规则（FrmMain.VisibleFunctions），其间视全部功能为显示
-        /// </summary>
-        private static List<AppliableFunctionType> EditionFunctions()
-        {
-            AppliableFunctionType types = SystemSettings.Instance.AppliableTypes, typesBar = SystemSettings.Instance.AppliableTypes4Bar;
-            SystemSettings.Instance.AppliableTypes = SystemSettings.Instance.AppliableTypes4Bar = (AppliableFunctionType)(-1);
-            List<AppliableFunctionType> functions = FrmMain.VisibleFunctions();
-            SystemSettings.Instance.AppliableTypes = types;
-            SystemSettings.Instance.AppliableTypes4Bar = typesBar;
-            return functions;
         }
 
         /// <summary>
