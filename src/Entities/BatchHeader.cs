@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using QUARANIA.EnumTypes;
 
 namespace QUARANIA.Entities
@@ -20,8 +21,9 @@ namespace QUARANIA.Entities
 
         private PayerInfo m_Payer = new PayerInfo();
         /// <summary>
-        /// 付款人（新建时即创建，不为null）
+        /// 付款人（新建时即创建，不为null）；属性表中可展开编辑
         /// </summary>
+        [TypeConverter(typeof(ExpandableObjectConverter))]
         public PayerInfo Payer
         {
             get { return m_Payer; }

@@ -30,6 +30,11 @@ namespace QUARANIA.VisualParts
         private BatchAgentExpressHeader m_Header;
         private AgentExpressEditor m_Editor;
         /// <summary>
+        /// 普通代发、普通代收、批量主动调拨的批量头（文件的批量行），在属性表中填写
+        /// </summary>
+        private BatchHeader m_Batch;
+        private PropertyGrid m_BatchEditor;
+        /// <summary>
         /// 取消全部命令订阅
         /// </summary>
         private Action m_Unsubscribe;
@@ -46,6 +51,12 @@ namespace QUARANIA.VisualParts
                 this.Controls.Add(m_Editor);
                 this.Controls.Add(m_Header);
                 btnAdd.Visible = true;
+            }
+            else if (HasBatch)
+            {
+                m_Batch = new BatchHeader();
+                m_BatchEditor = new PropertyGrid() { Dock = DockStyle.Top, Height = 240, ToolbarVisible = false, SelectedObject = m_Batch };
+                this.Controls.Add(m_BatchEditor);
             }
             // 在批量头之后订阅：语言变更时批量头先重建其列表，再由本区域交给它常用附言
             Subscribe();
@@ -79,9 +90,7 @@ namespace QUARANIA.VisualParts
             // 快捷代发/代收先检查批量头，记录按其银行类型检查
             if (null != m_Header && !m_Header.CheckData())
                 return new ResultData() { Result = false, Message = string.Empty };
-            BatchHeader batch = null == m_Header ? null : m_Header.BatchInfo;
-            if (null == batch && HasBatch)
-                batch = new BatchHeader();
+            BatchHeader batch = null == m_Header ? m_Batch : m_Header.BatchInfo;
             List<object> result = MatchFileDataHelper.Instance.GetFileData(m_AppType, FunctionInSettingType.Empty, filepath, SystemSettings.Instance.BatchMappingSettings[m_AppType], batch);
             if (!string.IsNullOrEmpty(result[0] as string))
                 return new ResultData() { Result = false, Message = result[0] as string };
@@ -107,10 +116,29 @@ namespace QUARANIA.VisualParts
                 if (m_AppType != AppliableFunctionType.AgentExpressOut4Bar)
                     ((List<object>)m_Data)[0] = batch;
             }
+            else if (null != m_Batch)
+                ((List<object>)m_Data)[0] = m_Batch;
             BatchBuesinessType bbType = null == batch ? BatchBuesinessType.C2 : batch.BusinessType;
             if (m_AppType < 0)
                 filepath = Path.Combine(filepath, CommonInformations.Instance.GetBarFileName(m_AppType, null == batch ? AgentTransferBankType.Raltavio : batch.BankType, bbType));
-            bool ok = MatchFileDataHelper.Instance.SaveDataToTXT(m_Data, m_AppType, filepath, bbType);
+            string password = ExportPassword;
+            bool ok;
+            if (null == password)
+                ok = MatchFileDataHelper.Instance.SaveDataToTXT(m_Data, m_AppType, filepath, bbType);
+            else
+            {
+                // 设有导出密码：明文先写入临时目录（同名，按银行类型可分为几个文件），再逐个短加密为目标目录中的同名文件
+                string plainDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(plainDir);
+                ok = MatchFileDataHelper.Instance.SaveDataToTXT(m_Data, m_AppType, Path.Combine(plainDir, Path.GetFileName(filepath)), bbType);
+                foreach (string plain in Directory.GetFiles(plainDir))
+                {
+                    string target = Path.Combine(Path.GetDirectoryName(filepath), Path.GetFileName(plain));
+                    File.Delete(target);
+                    ok = ok && FileDataPasswordBarHelper.Instance.EncodeAndZip(plain, target, password).Result;
+                }
+                Directory.Delete(plainDir, true);
+            }
             if (ok && IsT53bar)
                 CommandCenter.Instance.ResolveOperate(OperatorCommandType.Save, m_AppType);
             // 批量头勾选了保存付款人账号、保存附言时，存入付款人名录和常用附言
@@ -127,7 +155,22 @@ namespace QUARANIA.VisualParts
         public ResultData OpenFile(string filepath, OperatorCommandType command)
         {
             SystemSettings.Instance.OpenFileName = Path.GetFileName(filepath);
+            // 设有导出密码时先以其解密（解密到临时目录中的同名文件）；不能解密的文件按原样读取
+            string password = ExportPassword, plain = null;
+            if (null != password && command == OperatorCommandType.Open)
+            {
+                plain = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), Path.GetFileName(filepath));
+                Directory.CreateDirectory(Path.GetDirectoryName(plain));
+                try
+                {
+                    if (FileDataPasswordBarHelper.Instance.DecodeAndUnzip(filepath, plain, password).Result)
+                        filepath = plain;
+                }
+                catch { }
+            }
             ResultData rd = BatchConsignDataTemplateHelper.Instance.LoadRALTAVIODocument(m_AppType, command, filepath, true);
+            if (null != plain)
+                Directory.Delete(Path.GetDirectoryName(plain), true);
             if (rd.Result && IsT53bar && command == OperatorCommandType.Open)
                 CommandCenter.Instance.ResolveOperate(OperatorCommandType.Open, m_AppType);
             return rd;
@@ -206,6 +249,27 @@ namespace QUARANIA.VisualParts
                 return m_AppType == AppliableFunctionType.AgentExpressOut || m_AppType == AppliableFunctionType.AgentExpressIn ||
                     m_AppType == AppliableFunctionType.AgentNormalOut || m_AppType == AppliableFunctionType.AgentNormalIn ||
                     m_AppType == AppliableFunctionType.InitiativeAllot;
+            }
+        }
+
+        /// <summary>
+        /// 导出密码：快捷代发、跨境汇款、境内外币汇款的Bar版在设置了其密码时为该密码（v403bar不设导出密码），否则为null
+        /// </summary>
+        private string ExportPassword
+        {
+            get
+            {
+                SystemSettings ss = SystemSettings.Instance;
+                string password = null;
+                if ((ss.CurrentVersion & VersionType.v403bar) == VersionType.v403bar)
+                    return null;
+                if (m_AppType == AppliableFunctionType.AgentExpressOut4Bar && ss.IsMatchPassword4ShortProxyOut)
+                    password = ss.ShortProxyOutPassword;
+                else if (m_AppType == AppliableFunctionType.TransferOverCountry4Bar && ss.IsMatchPassword4TransferOverCountry)
+                    password = ss.TransferOverCountryPassword;
+                else if (m_AppType == AppliableFunctionType.TransferForeignMoney4Bar && ss.IsMatchPassword4TransferForeignMoney)
+                    password = ss.TransferForeignMoneyPassword;
+                return string.IsNullOrEmpty(password) ? null : password;
             }
         }
 
@@ -342,6 +406,9 @@ namespace QUARANIA.VisualParts
             if (owner != m_AppType || (command != OperatorCommandType.Open && command != OperatorCommandType.ErrorData))
                 return;
             m_IsErrorLog = command == OperatorCommandType.ErrorData;
+            // 打开的文件的批量行显示在属性表中
+            if (null != m_BatchEditor && null != batch && command == OperatorCommandType.Open)
+                m_BatchEditor.SelectedObject = m_Batch = batch;
             m_Data = HasBatch || m_AppType == AppliableFunctionType.AgentExpressOut4Bar ? new List<object>() { batch ?? new BatchHeader(), list } : (object)list;
             if (m_AppType == AppliableFunctionType.AgentExpressOut4Bar || m_AppType == AppliableFunctionType.TransferForeignMoney4Bar)
                 m_Data = new List<object>() { m_Data };

@@ -227,6 +227,43 @@ namespace QUARANIA.Tests
         }
 
         [Fact]
+        public void AgentNormalBatchLineCarriesTheHeaderGivenInItsArea()
+        {
+            Start();
+            var M = MultiLanguageConvertHelper.Instance;
+            string sample = Path.Combine(dir, "wages.csv");
+            File.WriteAllLines(sample, new[] { "金额,户名,账号", "100.50,张三,6222021234567890" }, Encoding.UTF8);
+            using (var frm = Program.CreateMainWindow())
+            {
+                frm.Show();
+                FunctionArea area = Choose(frm, "普通代发");
+                var mapping = new MappingArea(AppliableFunctionType.AgentNormalOut);
+                mapping.LoadSampleFile(sample);
+                var fields = Part<DataGridView>(mapping, "grid");
+                foreach (var pair in new[] { Tuple.Create(M.AgentNormalOut_Mappings_Amount, "金额"), Tuple.Create(M.AgentNormalOut_Mappings_PayeeName, "户名"), Tuple.Create(M.AgentNormalOut_Mappings_PayeeAccount, "账号") })
+                    fields.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == pair.Item1).Cells[1].Value = pair.Item2;
+                mapping.SaveMapping();
+
+                // The batch line is given in the area's property grid, before import and save.
+                var batch = (BatchHeader)Part<PropertyGrid>(area, "m_BatchEditor").SelectedObject;
+                batch.ProtecolNo = "N01";
+                batch.BankNo = "102";
+                batch.Payer.Account = "6222000011112222";
+                batch.UseType = "A10";
+                batch.TransferDatetime = new DateTime(2026, 12, 20);
+                Assert.True(area.ImportFile(sample).Result);
+                string saved = Path.Combine(dir, "wages.txt");
+                Assert.True(area.SaveBatchFile(saved).Result);
+                Assert.Equal("N01|102|6222000011112222|CNY|100.5|1|0|A10||20261220||", File.ReadAllLines(saved, Encoding.Default)[1]);
+
+                // An opened file shows its batch line there.
+                batch.ProtecolNo = "changed";
+                Assert.True(area.OpenFile(saved, OperatorCommandType.Open).Result);
+                Assert.Equal("N01", ((BatchHeader)Part<PropertyGrid>(area, "m_BatchEditor").SelectedObject).ProtecolNo);
+            }
+        }
+
+        [Fact]
         public void T53barSaveKeepsTheSerialNumberAndNamesTheNextFileAfterIt()
         {
             Start();
