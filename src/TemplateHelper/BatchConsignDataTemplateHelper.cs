@@ -828,12 +828,12 @@ namespace QUARANIA.TemplateHelper
         {
             ResultData rd = new ResultData() { Result = true };
             // The reader is picked before any validation. ErrorData always goes through the CSV
-            // field reader, whatever the extension. Otherwise .csv, .bar and .txt each have their
+            // field reader, whatever the extension. Otherwise .csv, .dat and .txt each have their
             // own reader, and every other extension falls through to the DIF reader. Extensions
             // are compared in lower case.
-            List<string> content = (OperatorCommandType.ErrorData == command || (OperatorCommandType.ErrorData != command && filepath.ToLower().EndsWith(".csv"))) ? FileRWHelper.Instance.ReadCSVFieldsData(filepath) : filepath.ToLower().EndsWith(".bar") ? FileRWHelper.Instance.ReadDATDocument(filepath) : filepath.ToLower().EndsWith(".txt") ? FileRWHelper.Instance.ReadTXTDocument(filepath) : FileRWHelper.Instance.ReadDIFDocumnet(filepath);
+            List<string> content = (OperatorCommandType.ErrorData == command || (OperatorCommandType.ErrorData != command && filepath.ToLower().EndsWith(".csv"))) ? FileRWHelper.Instance.ReadCSVFieldsData(filepath) : filepath.ToLower().EndsWith(".dat") ? FileRWHelper.Instance.ReadDATDocument(filepath) : filepath.ToLower().EndsWith(".txt") ? FileRWHelper.Instance.ReadTXTDocument(filepath) : FileRWHelper.Instance.ReadDIFDocumnet(filepath);
 
-            // .txt and .csv share one branch. .dif, .bar and unknown extensions are handled below.
+            // .txt and .csv share one branch. .dif, .dat and unknown extensions are handled below.
             if (filepath.ToLower().EndsWith(".txt") || filepath.ToLower().EndsWith(".csv"))
             {
                 // The header/footer check runs only for non-ErrorData .txt files. ErrorData input
@@ -1103,14 +1103,14 @@ namespace QUARANIA.TemplateHelper
                     }
                 }
             }
-            else if (filepath.ToLower().EndsWith(".bar"))
+            else if (filepath.ToLower().EndsWith(".dat"))
             {
-                // As with .dif, ErrorData on .bar leaves the initial successful rd untouched.
+                // As with .dif, ErrorData on .dat leaves the initial successful rd untouched.
                 if (!(command == OperatorCommandType.ErrorData))
                 {
                     try
                     {
-                        // .bar content goes to the parsers without removing any header or footer
+                        // .dat content goes to the parsers without removing any header or footer
                         // and without a format check.
                         if (content.Count > 0)
                         {
@@ -1149,7 +1149,7 @@ namespace QUARANIA.TemplateHelper
             }
             else
             {
-                // Extensions other than txt, csv, dif and bar are still read above by the DIF
+                // Extensions other than txt, csv, dif and dat are still read above by the DIF
                 // reader before being rejected here.
                 rd = new ResultData() { Result = false, Message = MultiLanguageConvertHelper.Instance.DesignMain_FileType_Unknow };
             }

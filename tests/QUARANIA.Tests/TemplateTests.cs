@@ -113,7 +113,7 @@ namespace QUARANIA.Tests
         static string Extension(AppliableFunctionType aft)
         {
             if (aft == AppliableFunctionType.PaymentOrReceiptofDebtReceivablePurchaser) return ".dif";
-            return aft.ToString().EndsWith("4Bar") ? ".bar" : ".txt";
+            return aft.ToString().EndsWith("4Bar") ? ".DAT" : ".txt";
         }
 
         /// <summary>Saves count records of aft as the program does, opens the file again, and returns what CommandCenter raised.</summary>
