@@ -756,7 +756,7 @@ namespace QUARANIA.TemplateHelper
             BatchHeader header = new BatchHeader();
             List<string> h = AnalyseBarStyleData(contentData[0], new List<int>() { 2, SystemSettings.Instance.CustomerInfo.Code.Length, 25, 16, 12, 2, 3, 10 });
             header.BankType = h[0] == "C1" ? AgentTransferBankType.Raltavio : AgentTransferBankType.Other;
-            if (h[0] != "C1") header.BusinessType = h[0] == "C3" ? BatchBuesinessType.C3 : BatchBuesinessType.C2;
+            header.BusinessType = h[0] == "C3" ? BatchBuesinessType.C3 : BatchBuesinessType.C2;
             header.Payer.Account = h[2];
             header.UseType = h[5];
             header.AgentFunctionType_Express = DataConvertHelper.Instance.GetAgentExpressFunctionType(h[5]);
