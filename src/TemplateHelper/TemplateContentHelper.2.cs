@@ -92,7 +92,7 @@ namespace QUARANIA.TemplateHelper
             //8.Credit Card Type
             strIncomingCompanyHeaderInfo += batch.UseType + separatorChar;
             //9.Effective Date
-            strIncomingCompanyHeaderInfo += batch.TransferDatetime.Year + batch.TransferDatetime.Month.ToString().PadLeft(2, '0') + batch.TransferDatetime.Day.ToString().PadLeft(2, '0') + separatorChar;
+            strIncomingCompanyHeaderInfo += batch.TransferDatetime.Year.ToString().PadLeft(4, '0') + batch.TransferDatetime.Month.ToString().PadLeft(2, '0') + batch.TransferDatetime.Day.ToString().PadLeft(2, '0') + separatorChar;
             //10.additional
             strIncomingCompanyHeaderInfo += batch.Addtion + separatorChar;
 
@@ -187,7 +187,7 @@ namespace QUARANIA.TemplateHelper
             //9.PayRoll No.
             strIncomingCompanyHeaderInfo += batch.PayFeeNo + separatorChar;
             //10.Effective Date
-            strIncomingCompanyHeaderInfo += batch.TransferDatetime.Year + batch.TransferDatetime.Month.ToString().PadLeft(2, '0') + batch.TransferDatetime.Day.ToString().PadLeft(2, '0') + separatorChar;
+            strIncomingCompanyHeaderInfo += batch.TransferDatetime.Year.ToString().PadLeft(4, '0') + batch.TransferDatetime.Month.ToString().PadLeft(2, '0') + batch.TransferDatetime.Day.ToString().PadLeft(2, '0') + separatorChar;
             //11.Addition
             strIncomingCompanyHeaderInfo += batch.Addtion + separatorChar;
 
@@ -265,7 +265,7 @@ namespace QUARANIA.TemplateHelper
             // records
             strIncomingCompanyHeaderInfo += dataList.Count.ToString() + separatorChar;
             //Date
-            strIncomingCompanyHeaderInfo += batch.TransferDatetime.Year + batch.TransferDatetime.Month.ToString().PadLeft(2, '0') + batch.TransferDatetime.Day.ToString().PadLeft(2, '0') + separatorChar;
+            strIncomingCompanyHeaderInfo += batch.TransferDatetime.Year.ToString().PadLeft(4, '0') + batch.TransferDatetime.Month.ToString().PadLeft(2, '0') + batch.TransferDatetime.Day.ToString().PadLeft(2, '0') + separatorChar;
             //Currency
             strIncomingCompanyHeaderInfo += CashType.CNY.ToString() + separatorChar;
 
