@@ -68,7 +68,7 @@ namespace QUARANIA.TemplateHelper
                     rowInfo.Append(string.Empty + separatorChar);
                     rowInfo.Append(item.PayAmount + separatorChar);
                     rowInfo.Append(item.PayFeeNo + separatorChar);
-                    rowInfo.Append(item.PayDatetime + separatorChar);
+                    rowInfo.Append((item.PayDatetime ?? string.Empty).Replace("/", "") + separatorChar);
                     rowInfo.Append(item.Addition + separatorChar);
 
                     rowInfo.Append(((int)item.TChanel) + separatorChar);
@@ -314,15 +314,15 @@ namespace QUARANIA.TemplateHelper
                     // commas are kept here.
                     rowInfo.Append((string.IsNullOrEmpty(item.Amount) ? string.Empty : item.Amount) + separatorChar);
 
-                    rowInfo.Append(item.RemitDate + separatorChar);
-                    rowInfo.Append(item.EndDate + separatorChar);
+                    rowInfo.Append(DataConvertHelper.Instance.FormatDateTimeFromInt(item.RemitDate) + separatorChar);
+                    rowInfo.Append(DataConvertHelper.Instance.FormatDateTimeFromInt(item.EndDate) + separatorChar);
                     rowInfo.Append(item.RemitName + separatorChar);
                     rowInfo.Append(item.RemitAccount + separatorChar);
                     rowInfo.Append(item.ExchangeName + separatorChar);
 
                     rowInfo.Append(item.ExchangeAccount + separatorChar);
                     rowInfo.Append(item.ExchangeBankNo + separatorChar);
-                    rowInfo.Append(item.ExchangeDate + separatorChar);
+                    rowInfo.Append(DataConvertHelper.Instance.FormatDateTimeFromInt(item.ExchangeDate) + separatorChar);
                     rowInfo.Append(item.PayeeName + separatorChar);
                     rowInfo.Append(item.PayeeAccount + separatorChar);
 
