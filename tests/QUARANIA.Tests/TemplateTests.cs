@@ -259,6 +259,54 @@ namespace QUARANIA.Tests
         }
 
         [Fact]
+        public void OwnBankBarBatchOpensAndSavesAgainThroughTheArea()
+        {
+            SystemTests.Start();
+            var settings = SystemSettings.Instance;
+            settings.CurrentVersion = VersionType.v403bar;
+            settings.CustomerInfo = new CustomerInfo() { Group = "G", Code = "001" };
+            try
+            {
+                var aft = AppliableFunctionType.AgentExpressOut4Bar;
+                var header = new BatchHeader() { BankType = AgentTransferBankType.Raltavio, AgentFunctionType_Express = AgentExpressFunctionType.EV };
+                header.Payer.Account = "6222000011112222";
+                var path = Path.Combine(TestFolder.Create(), "G-C1-" + DateTime.Today.ToString("yyyyMMdd") + "-001.DAT");
+                Assert.True(MatchFileDataHelper.Instance.SaveDataToTXT(new List<object>() { new List<object>() { header, new List<AgentExpress>() { (AgentExpress)Record(aft, 0) } } }, aft, path));
+                using (var area = new VisualParts.FunctionArea(aft))
+                {
+                    Assert.True(area.OpenFile(path, OperatorCommandType.Open).Result);
+                    var saved = area.SaveBatchFile(TestFolder.Create());
+
+                    Assert.True(saved.Result, saved.Message);
+                    Assert.Equal(File.ReadAllBytes(path), File.ReadAllBytes(saved.Message));
+                }
+            }
+            finally
+            {
+                settings.CurrentVersion = VersionType.v405;
+            }
+        }
+
+        [Fact]
+        public void CorporateRemittanceFileOpensAndSavesAgainToTheSameBytes()
+        {
+            SystemTests.Start();
+            // The date as import gives it (yyyyMMdd), written by the program.
+            var record = (TransferAccount)Record(AppliableFunctionType.TransferWithCorp, 0);
+            record.PayDatetime = "20261220";
+            var path = Path.Combine(TestFolder.Create(), "corp.txt");
+            Assert.True(MatchFileDataHelper.Instance.SaveDataToTXT(new List<TransferAccount>() { record }, AppliableFunctionType.TransferWithCorp, path));
+            using (var area = new VisualParts.FunctionArea(AppliableFunctionType.TransferWithCorp))
+            {
+                Assert.True(area.OpenFile(path, OperatorCommandType.Open).Result);
+                var again = Path.Combine(TestFolder.Create(), "corp.txt");
+
+                Assert.True(area.SaveBatchFile(again).Result);
+                Assert.Equal(File.ReadAllBytes(path), File.ReadAllBytes(again));
+            }
+        }
+
+        [Fact]
         public void UnknownExtensionIsReported()
         {
             var path = Path.Combine(TestFolder.Create(), "batch.xyz");
