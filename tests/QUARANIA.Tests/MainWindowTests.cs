@@ -59,6 +59,14 @@ namespace QUARANIA.Tests
             return (FunctionArea)Part<Panel>(frm, "pnlArea").Controls[0];
         }
 
+        /// <summary>Picks a sample-file column for each field on the mapping screen, as a user would in its grid.</summary>
+        internal static void MapColumns(MappingArea mapping, params Tuple<string, string>[] fieldColumns)
+        {
+            var fields = Part<DataGridView>(mapping, "grid");
+            foreach (var pair in fieldColumns)
+                fields.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == pair.Item1).Cells[1].Value = pair.Item2;
+        }
+
         static string[] GridColumn(FunctionArea area, string column)
         {
             return Part<DataGridView>(area, "grid").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
@@ -102,9 +110,7 @@ namespace QUARANIA.Tests
                 // The mapping screen: each field gets a header cell of the sample file.
                 var mapping = new MappingArea(AppliableFunctionType.TransferWithCorp);
                 Assert.Equal(new[] { "付款账号", "收款账号", "户名", "金额" }, mapping.LoadSampleFile(sample));
-                var fields = Part<DataGridView>(mapping, "grid");
-                foreach (var pair in new[] { Tuple.Create(M.Transfer_Mappings_PayerAccount, "付款账号"), Tuple.Create(M.Transfer_Mappings_PayeeAccount, "收款账号"), Tuple.Create(M.Transfer_Mappings_PayeeName, "户名"), Tuple.Create(M.Transfer_Mappings_Amount, "金额") })
-                    fields.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == pair.Item1).Cells[1].Value = pair.Item2;
+                MapColumns(mapping, Tuple.Create(M.Transfer_Mappings_PayerAccount, "付款账号"), Tuple.Create(M.Transfer_Mappings_PayeeAccount, "收款账号"), Tuple.Create(M.Transfer_Mappings_PayeeName, "户名"), Tuple.Create(M.Transfer_Mappings_Amount, "金额"));
                 mapping.SaveMapping();
                 Assert.Equal(4, SystemSettings.Instance.BatchMappingSettings[AppliableFunctionType.TransferWithCorp].FieldsMappings.Values.Count(v => v != ""));
 
@@ -239,9 +245,7 @@ namespace QUARANIA.Tests
                 FunctionArea area = Choose(frm, "普通代发");
                 var mapping = new MappingArea(AppliableFunctionType.AgentNormalOut);
                 mapping.LoadSampleFile(sample);
-                var fields = Part<DataGridView>(mapping, "grid");
-                foreach (var pair in new[] { Tuple.Create(M.AgentNormalOut_Mappings_Amount, "金额"), Tuple.Create(M.AgentNormalOut_Mappings_PayeeName, "户名"), Tuple.Create(M.AgentNormalOut_Mappings_PayeeAccount, "账号") })
-                    fields.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == pair.Item1).Cells[1].Value = pair.Item2;
+                MapColumns(mapping, Tuple.Create(M.AgentNormalOut_Mappings_Amount, "金额"), Tuple.Create(M.AgentNormalOut_Mappings_PayeeName, "户名"), Tuple.Create(M.AgentNormalOut_Mappings_PayeeAccount, "账号"));
                 mapping.SaveMapping();
 
                 // The batch line is given in the area's property grid, before import and save.
@@ -260,6 +264,45 @@ namespace QUARANIA.Tests
                 batch.ProtecolNo = "changed";
                 Assert.True(area.OpenFile(saved, OperatorCommandType.Open).Result);
                 Assert.Equal("N01", ((BatchHeader)Part<PropertyGrid>(area, "m_BatchEditor").SelectedObject).ProtecolNo);
+            }
+        }
+
+        [Fact]
+        public void BarBatchIsSavedAndOpenedAgainWithAndWithoutItsExportPassword()
+        {
+            Start();
+            var settings = SystemSettings.Instance;
+            settings.CurrentVersion = VersionType.v501bar;
+            var aft = AppliableFunctionType.TransferOverCountry4Bar;
+            try
+            {
+                using (var area = new FunctionArea(aft))
+                {
+                    var record = new TransferGlobal { PaymentType = "电汇", PaymentCashType = CashType.USD, SpotAccount = "6222000011112222", SpotAmount = "1,000.00", RemitAmount = "1,000.00", RemitName = "某公司", PayeeAccount = "P1", PayeeName = "收款人", PayeeOpenBankName = "境外行" };
+                    CommandCenter.Instance.ResolveTransferGlobal(OperatorCommandType.Open, new System.Collections.Generic.List<TransferGlobal> { record }, aft);
+                    string plainDir = Directory.CreateDirectory(Path.Combine(dir, "plain")).FullName, secretDir = Directory.CreateDirectory(Path.Combine(dir, "secret")).FullName;
+                    string plain = area.SaveBatchFile(plainDir).Message;
+                    Assert.Contains("境外行", File.ReadAllText(plain, Encoding.Default));
+
+                    // With its export password the file is BAR short-encrypted after the 374-byte header, and opens with it.
+                    settings.IsMatchPassword4TransferOverCountry = true;
+                    settings.TransferOverCountryPassword = "密码";
+                    string secret = area.SaveBatchFile(secretDir).Message;
+                    Assert.Equal(File.ReadAllBytes(plain).Take(374), File.ReadAllBytes(secret).Take(374));
+                    Assert.DoesNotContain("境外行", File.ReadAllText(secret, Encoding.Default));
+                    foreach (string file in new[] { secret, plain })   // a file that does not decrypt is read as it stands
+                    {
+                        CommandCenter.Instance.ResolveTransferGlobal(OperatorCommandType.Open, new System.Collections.Generic.List<TransferGlobal>(), aft);
+                        Assert.True(area.OpenFile(file, OperatorCommandType.Open).Result);
+                        Assert.Equal(new[] { "境外行" }, GridColumn(area, "PayeeOpenBankName"));
+                    }
+                }
+            }
+            finally
+            {
+                settings.IsMatchPassword4TransferOverCountry = false;
+                settings.TransferOverCountryPassword = string.Empty;
+                settings.CurrentVersion = VersionType.v405;
             }
         }
 

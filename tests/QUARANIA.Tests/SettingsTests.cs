@@ -104,9 +104,7 @@ namespace QUARANIA.Tests
                 functions.SelectedIndex = functions.Items.IndexOf("境内人民币收款人");
                 MainWindowTests.Part<TextBox>(mapping, "tbSeparator").Text = ",";
                 mapping.LoadSampleFile(sample);
-                var fields = MainWindowTests.Part<DataGridView>(mapping, "grid");
-                foreach (var pair in new[] { Tuple.Create(M.Settings_PayeeMsg_Payee_SerialNo, "编号"), Tuple.Create(M.Settings_PayeeMsg_Payee_Account, "账号"), Tuple.Create(M.Settings_PayeeMsg_Payee_Name, "户名"), Tuple.Create(M.Settings_PayeeMsg_Payee_OpenBankName, "开户行") })
-                    fields.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == pair.Item1).Cells[1].Value = pair.Item2;
+                MainWindowTests.MapColumns(mapping, Tuple.Create(M.Settings_PayeeMsg_Payee_SerialNo, "编号"), Tuple.Create(M.Settings_PayeeMsg_Payee_Account, "账号"), Tuple.Create(M.Settings_PayeeMsg_Payee_Name, "户名"), Tuple.Create(M.Settings_PayeeMsg_Payee_OpenBankName, "开户行"));
                 MainWindowTests.Part<Button>(mapping, "btnSave").PerformClick();
 
                 SettingsAreaDirectory payees = ((SettingsArea)Choose(frm, "境内人民币收款人")).Directories.Single();
