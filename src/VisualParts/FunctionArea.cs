@@ -116,8 +116,6 @@ namespace QUARANIA.VisualParts
                 if (m_AppType != AppliableFunctionType.AgentExpressOut4Bar)
                     ((List<object>)m_Data)[0] = batch;
             }
-            else if (null != m_Batch)
-                ((List<object>)m_Data)[0] = m_Batch;
             BatchBuesinessType bbType = null == batch ? BatchBuesinessType.C2 : batch.BusinessType;
             if (m_AppType < 0)
                 filepath = Path.Combine(filepath, CommonInformations.Instance.GetBarFileName(m_AppType, null == batch ? AgentTransferBankType.Raltavio : batch.BankType, bbType));
