@@ -24,7 +24,7 @@ namespace QUARANIA.EnumTypes
         [TranslatingKey("Key1204", "跨行速汇(收款)", "Interbank Quick Batch Collection", "跨行速匯(收款)")]
         TransferOverBankIn = 0x00000008,
 
-        [TranslatingKey("Key1205", "快捷代发", "Quick Agency Payment", "快捷代收")]
+        [TranslatingKey("Key1205", "快捷代发", "Quick Agency Payment", "快捷代發")]
         AgentExpressOut = 0x00000010,
 
         /// <summary>
@@ -34,11 +34,7 @@ namespace QUARANIA.EnumTypes
         [TranslatingKey("Key1245", "境内人民币汇划", "", "")]
         AgentExpressOut4Bar = unchecked((int)0xFFFFFFF0),
 
-        /// <summary>
-        /// The Traditional Chinese labels of AgentExpressOut and AgentExpressIn are swapped
-        /// compared with the Simplified ones.
-        /// </summary>
-        [TranslatingKey("Key1206", "快捷代收", "Quick Agency Collection", "快捷代發")]
+        [TranslatingKey("Key1206", "快捷代收", "Quick Agency Collection", "快捷代收")]
         AgentExpressIn = 0x00000020,
 
         [TranslatingKey("Key1207", "普通代发", "Common Agency Payment", "普通代發")]
