@@ -18,10 +18,13 @@ namespace QUARANIA.Controls
 
         public void LoadInitData(EditorValidateRule oldRule)
         {
-            // Values outside the controls' default 0 to 100 range make NumericUpDown throw.
+            // Maxima are raised to fit the stored lengths; values below the minimum make NumericUpDown throw.
+            edtMinLength.Maximum = Math.Max(edtMinLength.Maximum, oldRule.MinLength);
+            edtMaxLength.Maximum = Math.Max(edtMaxLength.Maximum, oldRule.MaxLength);
             edtMinLength.Value = oldRule.MinLength;
             edtMaxLength.Value = oldRule.MaxLength;
             cbRequired.Checked = oldRule.Required;
+            Result.RegexValue = oldRule.RegexValue;
             // Without an exact match, nothing is selected and the description stays blank.
             foreach (RegexValidationItem regex in cmbRegex.Items)
             {
