@@ -1978,7 +1978,7 @@ namespace QUARANIA.ConvertHelper
         /// <summary>
         /// 必输项.格式：1位数字.范围包括：0(保税区),1(出口加工区),2(钻石交易所),4(深加工结转),5(其他特殊经济区域),6(其他)中的一种
         /// </summary>
-        [TranslatingKey("msg3492", "必输项.格式：1位数字.范围包括：0(保税区),1(出口加工区),2(钻石交易所),4(深加工结转),5(其他特殊经济区域),6(其他)中的一种", "Required.Format: 1 numeral,including 0(Bonded Area),1(Export Processing Area),2(Diamond Exchange),4(Deep Processing Carryover),6(Other Special Economic Zones),5(Other)")]
+        [TranslatingKey("msg3492", "必输项.格式：1位数字.范围包括：0(保税区),1(出口加工区),2(钻石交易所),4(深加工结转),5(其他特殊经济区域),6(其他)中的一种", "Required.Format: 1 numeral,including 0(Bonded Area),1(Export Processing Area),2(Diamond Exchange),4(Deep Processing Carryover),5(Other Special Economic Zones),6(Other)")]
         Msg3492 = 3492,
 
         /// <summary>
@@ -2920,7 +2920,7 @@ namespace QUARANIA.ConvertHelper
         /// <summary>
         /// 必输项.格式：1位数字.范围包括：1(保税区),2(出口加工区),3(钻石交易所),4(深加工结转),5(其他特殊经济区域),6(其他)中的一种
         /// </summary>
-           [TranslatingKey("msg4201", "必输项.格式：1位数字.范围包括：1(保税区),2(出口加工区),3(钻石交易所),4(深加工结转),5(其他特殊经济区域),6(其他)中的一种", "Required.Format: 1 numeral,including 1(Bonded Area),2(Export Processing Area),3(Diamond Exchange),4(Deep Processing Carryover),6(Other Special Economic Zones),5(Other)")]
+           [TranslatingKey("msg4201", "必输项.格式：1位数字.范围包括：1(保税区),2(出口加工区),3(钻石交易所),4(深加工结转),5(其他特殊经济区域),6(其他)中的一种", "Required.Format: 1 numeral,including 1(Bonded Area),2(Export Processing Area),3(Diamond Exchange),4(Deep Processing Carryover),5(Other Special Economic Zones),6(Other)")]
            Msg4201 = 4201,
 
         /// <summary>
