@@ -162,6 +162,7 @@ namespace QUARANIA.FileIO
                 excel.CurrentSheetIndex = 0;
                 //获取总列数
                 int totalSheetColumns = excel.GetColumnCount();
+                bool unlimited = maxcount == Int32.MaxValue;
                 if (maxcount == Int32.MaxValue) maxcount -= startRowIndex;
                 for (int i = startRowIndex - 1; i <= (maxcount + startRowIndex - 1); i++)
                 {
@@ -174,9 +175,11 @@ namespace QUARANIA.FileIO
                             break;
                         }
                         // Every cell is followed by the separator, so each row string ends with
-                        // one. A row whose first cell is empty is added as an empty string.
+                        // one. With a finite maxcount, a row whose first cell is empty is added as
+                        // an empty string; with no limit, such a row ends the read.
                         sb.Append(excel.GetCellValue(i, j).ToString() + SystemSettings.Instance.RALTAVIOSeparator);
                     }
+                    if (unlimited && sb.Length == 0) break;
                     list.Add(sb.ToString());
                 }
                 excel.Close();
@@ -217,7 +220,10 @@ namespace QUARANIA.FileIO
                 string[] fields = lines[index].Split(new string[] { separator }, StringSplitOptions.None);
                 List<string> item = new List<string>();
                 foreach (int i in indexList)
+                {
+                    if (i >= fields.Length) break;
                     item.Add(fields[i].ToString().Trim());
+                }
                 ls.Add(item);
             }
 
@@ -295,7 +301,7 @@ namespace QUARANIA.FileIO
                 while (index < rowindex)
                 {
                     reader.ReadLine();
-                    break;
+                    index++;
                 }
 
                 string strLine = reader.ReadLine();
@@ -761,7 +767,8 @@ namespace QUARANIA.FileIO
                 }
 
                 // Only the first two bytes decide the encoding. EF BB gives UTF-8, a first byte of
-                // 0xFE gives Encoding.Unicode, and anything else gives Encoding.Default, the
+                // 0xFE gives Encoding.BigEndianUnicode, FF FE gives Encoding.Unicode, and anything
+                // else gives Encoding.Default, the
                 // system ANSI code page. A file with no byte order mark is therefore always read
                 // as ANSI.
                 if (buffer[0] >= 0xEF)
@@ -771,6 +778,10 @@ namespace QUARANIA.FileIO
                         texEncoding = Encoding.UTF8;
                     }
                     else if (buffer[0] == 0xFE)
+                    {
+                        texEncoding = Encoding.BigEndianUnicode;
+                    }
+                    else if (buffer[0] == 0xFF && buffer.Length > 1 && buffer[1] == 0xFE)
                     {
                         texEncoding = Encoding.Unicode;
                     }
