@@ -109,7 +109,7 @@ namespace QUARANIA.MatchFile
             }
 
             FileStream newEncFile = new FileStream(xenZipFile, FileMode.Open, FileAccess.Read, FileShare.Read);
-            FileStream newEncFileFinal = new FileStream(toFile, FileMode.OpenOrCreate, FileAccess.Write, FileShare.Write);
+            FileStream newEncFileFinal = new FileStream(toFile, FileMode.Create, FileAccess.Write, FileShare.Write);
 
             //写入文件头
             byte[] buffenc = new byte[newEncFile.Length];
@@ -164,7 +164,7 @@ namespace QUARANIA.MatchFile
             {
                 Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + "\\temp");
             }
-            string encTempCutFile = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "temp"), OrgFileName + ".TMP");
+            string encTempCutFile = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "temp"), OrgFileName + ".ENC");
             string plainTempFile = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "temp"), OrgFileName + ".TMP");
             string zipTempFile = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "temp"), OrgFileName + ".ZIP");
             //delete
