@@ -408,10 +408,10 @@ namespace QUARANIA.MatchFile
                         continue;
                     }
 
-                    // Only AgentExpressOut uses the Out mappings. Every other type that reaches
-                    // this method, including AgentExpressOut4Bar, is matched against the In
+                    // AgentExpressOut and AgentExpressOut4Bar use the Out mappings. Every other
+                    // type that reaches this method is matched against the In
                     // mappings.
-                    if (AppliableFunctionType.AgentExpressOut == aft)
+                    if (AppliableFunctionType.AgentExpressOut == aft || AppliableFunctionType.AgentExpressOut4Bar == aft)
                     {
                         if (MultiLanguageConvertHelper.Instance.AgentExpressOut_Mappings_Batch_CutomerRef.Equals(mArr[appliableArrIndex]))
                         {
