@@ -341,19 +341,18 @@ namespace QUARANIA.MatchFile
                     // position and do nothing useful.
                     if (!string.IsNullOrEmpty(se))
                     {
-                        // Each filter is first applied as a regular expression. A filter that is
-                        // not a valid pattern throws ArgumentException here.
-                        if (!string.IsNullOrEmpty(o.PayeeAccount)) o.PayeeAccount = System.Text.RegularExpressions.Regex.Replace(o.PayeeAccount, se, "");
-                        if (!string.IsNullOrEmpty(o.PayeeName)) o.PayeeName = System.Text.RegularExpressions.Regex.Replace(o.PayeeName, se, "");
-                        if (!string.IsNullOrEmpty(o.RemitAccount)) o.RemitAccount = System.Text.RegularExpressions.Regex.Replace(o.RemitAccount, se, "");
-                        if (!string.IsNullOrEmpty(o.RemitName)) o.RemitName = System.Text.RegularExpressions.Regex.Replace(o.RemitName, se, "");
-                        if (!string.IsNullOrEmpty(o.PayeeOpenBankName)) o.PayeeOpenBankName = System.Text.RegularExpressions.Regex.Replace(o.PayeeOpenBankName, se, "");
-                        if (!string.IsNullOrEmpty(o.CorrespondentBankName)) o.CorrespondentBankName = System.Text.RegularExpressions.Regex.Replace(o.CorrespondentBankName, se, "");
-                        if (!string.IsNullOrEmpty(o.PayeeNameofCountry)) o.PayeeNameofCountry = System.Text.RegularExpressions.Regex.Replace(o.PayeeNameofCountry, se, "");
+                        // Each filter is first applied as an escaped regular expression, so it
+                        // matches only its literal text.
+                        if (!string.IsNullOrEmpty(o.PayeeAccount)) o.PayeeAccount = System.Text.RegularExpressions.Regex.Replace(o.PayeeAccount, System.Text.RegularExpressions.Regex.Escape(se), "");
+                        if (!string.IsNullOrEmpty(o.PayeeName)) o.PayeeName = System.Text.RegularExpressions.Regex.Replace(o.PayeeName, System.Text.RegularExpressions.Regex.Escape(se), "");
+                        if (!string.IsNullOrEmpty(o.RemitAccount)) o.RemitAccount = System.Text.RegularExpressions.Regex.Replace(o.RemitAccount, System.Text.RegularExpressions.Regex.Escape(se), "");
+                        if (!string.IsNullOrEmpty(o.RemitName)) o.RemitName = System.Text.RegularExpressions.Regex.Replace(o.RemitName, System.Text.RegularExpressions.Regex.Escape(se), "");
+                        if (!string.IsNullOrEmpty(o.PayeeOpenBankName)) o.PayeeOpenBankName = System.Text.RegularExpressions.Regex.Replace(o.PayeeOpenBankName, System.Text.RegularExpressions.Regex.Escape(se), "");
+                        if (!string.IsNullOrEmpty(o.CorrespondentBankName)) o.CorrespondentBankName = System.Text.RegularExpressions.Regex.Replace(o.CorrespondentBankName, System.Text.RegularExpressions.Regex.Escape(se), "");
+                        if (!string.IsNullOrEmpty(o.PayeeNameofCountry)) o.PayeeNameofCountry = System.Text.RegularExpressions.Regex.Replace(o.PayeeNameofCountry, System.Text.RegularExpressions.Regex.Escape(se), "");
 
-                        // The same filter is then removed as literal text. This catches entries
-                        // containing regex metacharacters that the pattern pass did not match
-                        // literally.
+                        // The same filter is then removed as literal text. This catches any
+                        // occurrence exposed by the first pass.
                         if (!string.IsNullOrEmpty(o.PayeeAccount)) o.PayeeAccount = o.PayeeAccount.Replace(se, "");
                         if (!string.IsNullOrEmpty(o.PayeeName)) o.PayeeName = o.PayeeName.Replace(se, "");
                         if (!string.IsNullOrEmpty(o.RemitAccount)) o.RemitAccount = o.RemitAccount.Replace(se, "");
