@@ -236,6 +236,7 @@ namespace QUARANIA.SysCoach
             }
             catch
             {
+                throw;
 
 
             }
