@@ -432,9 +432,9 @@ namespace QUARANIA.TemplateHelper
             int previousIndex = 0;
             for (int i = 0; i < dataLengths.Count; i++)
             {
-                // Stops at the first field whose end reaches or passes the row's byte length, so
+                // Stops at the first field whose end passes the row's byte length, so
                 // the result can hold fewer entries than dataLengths.
-                if (GetByteLength(data) <= previousIndex + dataLengths[i])
+                if (GetByteLength(data) < previousIndex + dataLengths[i])
                 {
                     break;
                 }
