@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Globalization;
 using QUARANIA.EnumTypes;
 using QUARANIA.Entities;
 using QUARANIA.ConvertHelper;
@@ -244,9 +245,9 @@ namespace QUARANIA.TemplateHelper
                     rowInfo.Append(item.ClearType.ToString() + separatorChar);                                   
                     // DateTime.Parse follows the current culture and throws FormatException on a
                     // non-empty string it cannot read. A null or empty date gives a blank field.
-                    // In the "yyyy/MM/dd" format the slash is the culture's date separator rather
-                    // than a literal, and month and day are zero-padded to two digits.
-                    rowInfo.Append((string.IsNullOrEmpty(item.PayMoneyDate) ? string.Empty : DateTime.Parse(item.PayMoneyDate).ToString("yyyy/MM/dd")) + separatorChar);  
+                    // The date is written with the invariant culture, so the slash is always a
+                    // literal slash, and month and day are zero-padded to two digits.
+                    rowInfo.Append((string.IsNullOrEmpty(item.PayMoneyDate) ? string.Empty : DateTime.Parse(item.PayMoneyDate).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture)) + separatorChar);  
                     rowInfo.Append(item.PayMoneyPercent.ToString() + separatorChar);                              
                     rowInfo.Append(item.PayMoneyAccount + separatorChar);                                         
                     rowInfo.Append(item.PayMoneyOpenBankName + separatorChar);                                      
