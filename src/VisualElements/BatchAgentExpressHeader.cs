@@ -351,7 +351,9 @@ namespace QUARANIA.VisualElements
             // Purpose requests and callbacks are wired only for AgentExpressOut.
             if (m_AppType == AppliableFunctionType.AgentExpressOut)
             {
+                cbNoticeType.SelectedIndexChanged -= new EventHandler(cbNoticeType_SelectedIndexChanged);
                 cbNoticeType.SelectedIndexChanged += new EventHandler(cbNoticeType_SelectedIndexChanged);
+                CommandCenter.Instance.OnAgentExpressPurposeEventHandler -= new EventHandler<AgentExpressPurposeEventArgs>(CommandCenter_OnAgentExpressPurposeEventHandler);
                 CommandCenter.Instance.OnAgentExpressPurposeEventHandler += new EventHandler<AgentExpressPurposeEventArgs>(CommandCenter_OnAgentExpressPurposeEventHandler);
             }
             if (m_AppType == AppliableFunctionType.AgentExpressOut4Bar)
@@ -621,6 +623,15 @@ namespace QUARANIA.VisualElements
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                CommandCenter.Instance.OnBankTypeChangedEventHandler -= new EventHandler<BankTypeChangedEventArgs>(CommandCenter_OnBankTypeChangedEventHandler);
+                CommandCenter.Instance.OnAgentExpressEventHandler -= new EventHandler<AgentExpressEventArgs>(CommandCenter_OnAgentExpressEventHandler);
+                CommandCenter.Instance.OnNoticeEventHandler -= new EventHandler<NoticeEventArgs>(CommandCenter_OnNoticeEventHandler);
+                CommandCenter.Instance.OnPayerInfoEventHandler -= new EventHandler<PayerEventArgs>(CommandCenter_OnPayerInfoEventHandler);
+                CommandCenter.Instance.OnLanguageChangedEventHandler -= new EventHandler<LanguageChangedEventArgs>(CommandCenter_OnLanguageChangedEventHandler);
+                CommandCenter.Instance.OnAgentExpressPurposeEventHandler -= new EventHandler<AgentExpressPurposeEventArgs>(CommandCenter_OnAgentExpressPurposeEventHandler);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
