@@ -1,6 +1,8 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using QUARANIA.Controls;
+using QUARANIA.SysCoach;
 
 namespace QUARANIA.VisualElements
 {
@@ -10,6 +12,13 @@ namespace QUARANIA.VisualElements
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+			{
+				CommandCenter.Instance.OnAgentExpressEventHandler -= new EventHandler<AgentExpressEventArgs>(CommandCenter_OnAgentExpressEventHandler);
+				CommandCenter.Instance.OnBankTypeChangedEventHandler -= new EventHandler<BankTypeChangedEventArgs>(CommandCenter_OnBankTypeChangedEventHandler);
+				CommandCenter.Instance.OnLanguageChangedEventHandler -= new EventHandler<LanguageChangedEventArgs>(CommandCenter_OnLanguageChangedEventHandler);
+				CommandCenter.Instance.OnAgentExpressPurposeEventHandler -= new EventHandler<AgentExpressPurposeEventArgs>(CommandCenter_OnAgentExpressPurposeEventHandler);
+			}
 			if (disposing && (components != null))
 			{
 				components.Dispose();

@@ -203,7 +203,10 @@ namespace QUARANIA.VisualElements
 			p_Bar_Addition.Visible = m_AppType == AppliableFunctionType.AgentExpressOut4Bar;
 
 			if (m_AppType == AppliableFunctionType.AgentExpressOut)
+			{
+				CommandCenter.Instance.OnAgentExpressPurposeEventHandler -= new EventHandler<AgentExpressPurposeEventArgs>(CommandCenter_OnAgentExpressPurposeEventHandler);
 				CommandCenter.Instance.OnAgentExpressPurposeEventHandler += new EventHandler<AgentExpressPurposeEventArgs>(CommandCenter_OnAgentExpressPurposeEventHandler);
+			}
 			if (m_AppType == AppliableFunctionType.AgentExpressOut4Bar)
 			{
 				// Fixed text, so this label does not follow the language setting.
