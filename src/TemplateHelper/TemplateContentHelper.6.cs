@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using QUARANIA.Entities;
 using QUARANIA.SysCoach;
 using QUARANIA.EnumTypes;
@@ -346,10 +347,10 @@ namespace QUARANIA.TemplateHelper
                 SpplyFinancingApply info = new SpplyFinancingApply();
                 // A failure stops the row at the failing column, and the columns before it stay
                 // set. A null row throws on value[0] and yields an empty record. DateTime.Parse
-                // reads with the current culture, and "/" in "yyyy/MM/dd" is the culture's date
-                // separator, so the OrderDate and DeliveryDate text follows the machine's regional
-                // settings. ApplyDays uses int.Parse, so a FormatNum result that is not a whole
-                // number fails the row from column 11 on.
+                // reads with the current culture; the OrderDate and DeliveryDate text is written
+                // with the invariant culture, so its "/" is always a literal slash. ApplyDays uses
+                // int.Parse, so a FormatNum result that is not a whole number fails the row from
+                // column 11 on.
                 try
                 {
                     /* 打包放款_打包贷款申请 */
@@ -361,7 +362,7 @@ namespace QUARANIA.TemplateHelper
 
                     //发货日期
                     if (!string.IsNullOrEmpty(value[1]))
-                        info.OrderDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(value[1])).ToString("yyyy/MM/dd");
+                        info.OrderDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(value[1])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
 
                     //合同或订单币种
                     if (!string.IsNullOrEmpty(value[2]))
@@ -373,7 +374,7 @@ namespace QUARANIA.TemplateHelper
 
                     //交货日期
                     if (!string.IsNullOrEmpty(value[4]))
-                        info.DeliveryDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(value[4])).ToString("yyyy/MM/dd");
+                        info.DeliveryDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(value[4])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
 
                     //结算方式
                     if (!string.IsNullOrEmpty(value[5]))
@@ -441,7 +442,7 @@ namespace QUARANIA.TemplateHelper
 
                     //发货日期
                     if (!string.IsNullOrEmpty(value[1]))
-                        info.OrderDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(value[1])).ToString("yyyy/MM/dd");
+                        info.OrderDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(value[1])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
 
                     //合同或订单币种
                     if (!string.IsNullOrEmpty(value[2]))
@@ -453,7 +454,7 @@ namespace QUARANIA.TemplateHelper
 
                     //交货日期
                     if (!string.IsNullOrEmpty(value[4]))
-                        info.DeliveryDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(value[4])).ToString("yyyy/MM/dd");
+                        info.DeliveryDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(value[4])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
 
                     //结算方式
                     if (!string.IsNullOrEmpty(value[5]))

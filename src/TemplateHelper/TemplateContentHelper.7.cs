@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using QUARANIA.SysCoach;
 using QUARANIA.EnumTypes;
 using QUARANIA.ConvertHelper;
@@ -29,12 +30,12 @@ namespace QUARANIA.TemplateHelper {
                 try {
                     spFinancingApply.ContractOrOrderNo = item[0];
                     // The cell goes through FormatDateTimeFromInt and DateTime.Parse before being
-                    // reformatted. The "/" in "yyyy/MM/dd" is the current culture's date
-                    // separator, not a literal slash.
-                    if (!string.IsNullOrEmpty(item[1])) spFinancingApply.OrderDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[1])).ToString("yyyy/MM/dd");
+                    // reformatted with the invariant culture, so the "/" in "yyyy/MM/dd" is always a
+                    // literal slash.
+                    if (!string.IsNullOrEmpty(item[1])) spFinancingApply.OrderDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[1])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     spFinancingApply.ContractOrOrderCashType = DataConvertHelper.Instance.GetCashType(item[2]);
                     spFinancingApply.ContractOrOrderAmount = DataConvertHelper.Instance.FormatNum(item[3]);
-                    if (!string.IsNullOrEmpty(item[4])) spFinancingApply.DeliveryDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[4])).ToString("yyyy/MM/dd");
+                    if (!string.IsNullOrEmpty(item[4])) spFinancingApply.DeliveryDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[4])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     spFinancingApply.SettlementType = DataConvertHelper.Instance.GetSettlementType(item[5]);
                     if (!string.IsNullOrEmpty(item[6])) spFinancingApply.TaxInvoiceNo = item[6];
                     if (!string.IsNullOrEmpty(item[7])) spFinancingApply.ReceiptNo = item[7];
@@ -70,10 +71,10 @@ namespace QUARANIA.TemplateHelper {
                 List<string> item = contentData[MaxCount];
                 try {
                     spFinancingApply.ContractOrOrderNo = item[0];
-                    if (!string.IsNullOrEmpty(item[1])) spFinancingApply.OrderDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[1])).ToString("yyyy/MM/dd");
+                    if (!string.IsNullOrEmpty(item[1])) spFinancingApply.OrderDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[1])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     spFinancingApply.ContractOrOrderCashType = DataConvertHelper.Instance.GetCashType(item[2]);
                     spFinancingApply.ContractOrOrderAmount = DataConvertHelper.Instance.FormatNum(item[3]);
-                    if (!string.IsNullOrEmpty(item[4])) spFinancingApply.DeliveryDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[4])).ToString("yyyy/MM/dd");
+                    if (!string.IsNullOrEmpty(item[4])) spFinancingApply.DeliveryDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[4])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     spFinancingApply.SettlementType = DataConvertHelper.Instance.GetSettlementType(item[5]);
                     if (!string.IsNullOrEmpty(item[6])) spFinancingApply.TaxInvoiceNo = item[6];
                     if (!string.IsNullOrEmpty(item[7])) spFinancingApply.ReceiptNo = item[7];
@@ -122,14 +123,14 @@ namespace QUARANIA.TemplateHelper {
                         if (!string.IsNullOrEmpty(item[2])) spFinancingOrder.Amount = DataConvertHelper.Instance.FormatNum(item[2]);
                         if (!string.IsNullOrEmpty(item[3])) spFinancingOrder.ERPCode = item[3];
                         if (!string.IsNullOrEmpty(item[4])) spFinancingOrder.CustomerApplyNo = item[4];
-                        if (!string.IsNullOrEmpty(item[5])) spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[5])).ToString("yyyy/MM/dd");
+                        if (!string.IsNullOrEmpty(item[5])) spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[5])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     }
                     else if (templateType == AppliableFunctionType.SellerOrder) {
                         if (!string.IsNullOrEmpty(item[0])) spFinancingOrder.OrderNo = item[0];
                         if (!string.IsNullOrEmpty(item[1])) spFinancingOrder.CashType = DataConvertHelper.Instance.GetCashType(item[1]);
                         if (!string.IsNullOrEmpty(item[2])) spFinancingOrder.Amount = DataConvertHelper.Instance.FormatNum(item[2]);
                         if (!string.IsNullOrEmpty(item[3])) spFinancingOrder.CustomerName = item[3];
-                        if (!string.IsNullOrEmpty(item[4])) spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[4])).ToString("yyyy/MM/dd");
+                        if (!string.IsNullOrEmpty(item[4])) spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[4])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     }
                     else if(templateType == AppliableFunctionType.PurchaserOrderMgr || templateType == AppliableFunctionType.SellerOrderMgr) {
                         if (!string.IsNullOrEmpty(item[0])) spFinancingOrder.OrderNo = item[0];
@@ -156,14 +157,14 @@ namespace QUARANIA.TemplateHelper {
                         if (!string.IsNullOrEmpty(item[2])) spFinancingOrder.Amount = DataConvertHelper.Instance.FormatNum(item[2]);
                         if (!string.IsNullOrEmpty(item[3])) spFinancingOrder.ERPCode = item[3];
                         if (!string.IsNullOrEmpty(item[4])) spFinancingOrder.CustomerApplyNo = item[4];
-                        if (!string.IsNullOrEmpty(item[5])) spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[5])).ToString("yyyy/MM/dd");
+                        if (!string.IsNullOrEmpty(item[5])) spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[5])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     }
                     else if (templateType == AppliableFunctionType.SellerOrder) {
                         if (!string.IsNullOrEmpty(item[0])) spFinancingOrder.OrderNo = item[0];
                         if (!string.IsNullOrEmpty(item[1])) spFinancingOrder.CashType = DataConvertHelper.Instance.GetCashType(item[1]);
                         if (!string.IsNullOrEmpty(item[2])) spFinancingOrder.Amount = DataConvertHelper.Instance.FormatNum(item[2]);
                         if (!string.IsNullOrEmpty(item[3])) spFinancingOrder.CustomerName = item[3];
-                        if (!string.IsNullOrEmpty(item[4])) spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[4])).ToString("yyyy/MM/dd");
+                        if (!string.IsNullOrEmpty(item[4])) spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[4])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     }
                     else if (templateType == AppliableFunctionType.PurchaserOrderMgr || templateType == AppliableFunctionType.SellerOrderMgr) {
                         if (!string.IsNullOrEmpty(item[0])) spFinancingOrder.OrderNo = item[0];
@@ -202,14 +203,14 @@ namespace QUARANIA.TemplateHelper {
                         if (!string.IsNullOrEmpty(item[4])) spFinancingOrder.CustomerApplyNo = item[4];
                         // This is the last column of the purchaser layout, so a failure here loses
                         // only PayDate.
-                        spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[5])).ToString("yyyy/MM/dd");
+                        spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[5])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     }
                     else if (templateType == AppliableFunctionType.SellerOrder) {
                         spFinancingOrder.OrderNo = item[0];
                         spFinancingOrder.CashType =  DataConvertHelper.Instance.GetCashType(item[1]);
                         spFinancingOrder.Amount = DataConvertHelper.Instance.FormatNum(item[2]);
                         spFinancingOrder.CustomerName = item[3];
-                        spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[4])).ToString("yyyy/MM/dd");
+                        spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[4])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     }
                     else if (templateType == AppliableFunctionType.PurchaserOrderMgr || templateType == AppliableFunctionType.SellerOrderMgr) {
                         spFinancingOrder.OrderNo = item[0];
@@ -236,14 +237,14 @@ namespace QUARANIA.TemplateHelper {
                         spFinancingOrder.Amount = DataConvertHelper.Instance.FormatNum(item[2]);
                         if (!string.IsNullOrEmpty(item[3])) spFinancingOrder.ERPCode = item[3];
                         if (!string.IsNullOrEmpty(item[4])) spFinancingOrder.CustomerApplyNo = item[4];
-                        spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[5])).ToString("yyyy/MM/dd");
+                        spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[5])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     }
                     else if (templateType == AppliableFunctionType.SellerOrder) {
                         spFinancingOrder.OrderNo = item[0];
                         spFinancingOrder.CashType = DataConvertHelper.Instance.GetCashType(item[1]);
                         spFinancingOrder.Amount = DataConvertHelper.Instance.FormatNum(item[2]);
                         spFinancingOrder.CustomerName = item[3];
-                        spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[4])).ToString("yyyy/MM/dd");
+                        spFinancingOrder.PayDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[4])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     }
                     else if (templateType == AppliableFunctionType.PurchaserOrderMgr || templateType == AppliableFunctionType.SellerOrderMgr) {
                         spFinancingOrder.OrderNo = item[0];
@@ -283,9 +284,9 @@ namespace QUARANIA.TemplateHelper {
                         // Columns 6 to 8 are bill, start and end dates, each converted
                         // independently. A bad date stops the row there, so the dates after it
                         // stay unset.
-                        if (!string.IsNullOrEmpty(item[6])) spFinancingBill.BillDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[6])).ToString("yyyy/MM/dd");
-                        if (!string.IsNullOrEmpty(item[7])) spFinancingBill.StartDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[7])).ToString("yyyy/MM/dd");
-                        if (!string.IsNullOrEmpty(item[8])) spFinancingBill.EndDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[8])).ToString("yyyy/MM/dd");
+                        if (!string.IsNullOrEmpty(item[6])) spFinancingBill.BillDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[6])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                        if (!string.IsNullOrEmpty(item[7])) spFinancingBill.StartDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[7])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                        if (!string.IsNullOrEmpty(item[8])) spFinancingBill.EndDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[8])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     }
                 }
                 catch {
@@ -309,9 +310,9 @@ namespace QUARANIA.TemplateHelper {
                         if (!string.IsNullOrEmpty(item[3])) spFinancingBill.CustomerName = item[3];
                         if (!string.IsNullOrEmpty(item[4])) spFinancingBill.CashType = DataConvertHelper.Instance.GetCashType(item[4]);
                         if (!string.IsNullOrEmpty(item[5])) spFinancingBill.Amount = DataConvertHelper.Instance.FormatNum(item[5]);
-                        if (!string.IsNullOrEmpty(item[6])) spFinancingBill.BillDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[6])).ToString("yyyy/MM/dd");
-                        if (!string.IsNullOrEmpty(item[7])) spFinancingBill.StartDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[7])).ToString("yyyy/MM/dd");
-                        if (!string.IsNullOrEmpty(item[8])) spFinancingBill.EndDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[8])).ToString("yyyy/MM/dd");
+                        if (!string.IsNullOrEmpty(item[6])) spFinancingBill.BillDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[6])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                        if (!string.IsNullOrEmpty(item[7])) spFinancingBill.StartDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[7])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                        if (!string.IsNullOrEmpty(item[8])) spFinancingBill.EndDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[8])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     }
                 }
                 catch {
@@ -347,9 +348,9 @@ namespace QUARANIA.TemplateHelper {
                         spFinancingBill.Amount = DataConvertHelper.Instance.FormatNum(item[5]);
                         // The three dates are converted in order bill, start, end. A failure on
                         // one leaves it and every later date empty in the record.
-                        spFinancingBill.BillDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[6])).ToString("yyyy/MM/dd");
-                        spFinancingBill.StartDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[7])).ToString("yyyy/MM/dd");
-                        spFinancingBill.EndDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[8])).ToString("yyyy/MM/dd");
+                        spFinancingBill.BillDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[6])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                        spFinancingBill.StartDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[7])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                        spFinancingBill.EndDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[8])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                         
                     }
                 }
@@ -374,9 +375,9 @@ namespace QUARANIA.TemplateHelper {
                         spFinancingBill.CustomerName = item[3];
                         spFinancingBill.CashType = DataConvertHelper.Instance.GetCashType(item[4]);
                         spFinancingBill.Amount = DataConvertHelper.Instance.FormatNum(item[5]);
-                        spFinancingBill.BillDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[6])).ToString("yyyy/MM/dd");
-                        spFinancingBill.StartDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[7])).ToString("yyyy/MM/dd");
-                        spFinancingBill.EndDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[8])).ToString("yyyy/MM/dd");
+                        spFinancingBill.BillDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[6])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                        spFinancingBill.StartDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[7])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+                        spFinancingBill.EndDate = DateTime.Parse(DataConvertHelper.Instance.FormatDateTimeFromInt(item[8])).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
                     }
                 }
                 catch {
