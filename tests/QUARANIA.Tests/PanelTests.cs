@@ -148,12 +148,15 @@ namespace QUARANIA.Tests
         /// <summary>Stands for the property grid: picks the last predefined rule, sets the lengths and presses OK.</summary>
         private class PickingEditorService : IServiceProvider, IWindowsFormsEditorService
         {
+            /// <summary>Whether the dialog is filled in, or only confirmed.</summary>
+            public bool Pick = true;
             public object GetService(Type serviceType) { return serviceType == typeof(IWindowsFormsEditorService) ? this : null; }
             public void CloseDropDown() { }
             public void DropDownControl(Control control) { }
             public DialogResult ShowDialog(Form dialog)
             {
                 dialog.Show();
+                if (!Pick) { Part<ThemedButton>(dialog, "btnOk").PerformClick(); return dialog.DialogResult; }
                 var regex = Part<ComboBoxCanValidate>(dialog, "cmbRegex");
                 regex.SelectedIndex = regex.Items.Count - 1;
                 Part<NumericUpDown>(dialog, "edtMaxLength").Value = 40;
@@ -176,6 +179,15 @@ namespace QUARANIA.Tests
             Assert.Equal(UITypeEditorEditStyle.Modal, editor.GetEditStyle(null));
             Assert.Equal(ConsistDefine.PreDefinedValidationItems()[ConsistDefine.PreDefinedValidationItems().Count - 1].RegexValue, box.ValidateRule.RegexValue);
             Assert.Equal(new object[] { 40, true }, new object[] { box.ValidateRule.MaxLength, box.ValidateRule.Required });
+        }
+
+        [Fact]
+        public void RegexEditorConfirmedUnchangedKeepsARuleOfItsOwn()
+        {
+            var own = new EditorValidateRule() { MinLength = 1, MaxLength = 140, RegexValue = "^[0-9]+$" };
+            var rule = (EditorValidateRule)new EditorValidateRuleEditor().EditValue(null, new PickingEditorService() { Pick = false }, own);
+
+            Assert.Equal(new object[] { 1, 140, "^[0-9]+$" }, new object[] { rule.MinLength, rule.MaxLength, rule.RegexValue });
         }
     }
 }

@@ -179,24 +179,30 @@ namespace QUARANIA.Tests
             Assert.False(SystemSettings.Instance.IsMatchPassword4ShortProxyOut);
         }
 
-        [Fact]
-        public void AStatementFileIsConvertedAndSaved()
+        [Theory]
+        [InlineData("GBK")]
+        [InlineData("utf-16")]
+        [InlineData("utf-16BE")]
+        public void AStatementFileIsConvertedAndSaved(string encoding)
         {
             Start();
+            // The converted file keeps the source's encoding; UTF-16 sources carry their byte order mark.
+            Encoding code = Encoding.GetEncoding(encoding);
             // Six lines passed through, a 38-column header, then details whose column 13 is the
             // signed amount.
             string[] header = Enumerable.Range(0, 38).Select(i => "c" + i).ToArray();
             string Detail(string amount) => string.Join(",", Enumerable.Range(0, 38).Select(i => "\"" + (i == 13 ? amount : "d" + i) + "\""));
             string source = Path.Combine(dir, "statement.csv");
             File.WriteAllLines(source, Enumerable.Range(1, 6).Select(i => "info" + i)
-                .Concat(new[] { string.Join(",", header), Detail("-150.00"), Detail("200.00") }), Encoding.Default);
+                .Concat(new[] { string.Join(",", header), Detail("-150.00"), Detail("200.00") }), code);
 
             SettingsArea area = new SettingsArea(FunctionInSettingType.TodayTransferMg);
             Assert.Equal(string.Empty, area.ConvertStatement(source));
             string target = Path.Combine(dir, "converted.csv");
             Assert.True(area.SaveStatement(target));
 
-            string[] lines = File.ReadAllLines(target, Encoding.Default);
+            Assert.Equal(code.GetPreamble(), File.ReadAllBytes(target).Take(code.GetPreamble().Length));
+            string[] lines = File.ReadAllLines(target, code);
             Assert.Equal(9, lines.Length);
             Assert.EndsWith("借方发生额[ Debit Amount ],贷方发生额[ Credit Amount ]", lines[6]);
             Assert.EndsWith("\"d37\",\"-150.00\",", lines[7]);
