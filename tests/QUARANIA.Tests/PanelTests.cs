@@ -119,6 +119,26 @@ namespace QUARANIA.Tests
         }
 
         [Fact]
+        public void HeaderAsksOnceForAPurposeAfterALanguageChange()
+        {
+            SystemSettings.Instance.CurrentLanguage = UILang.CHS;
+            var header = new BatchAgentExpressHeader { AppType = AppliableFunctionType.AgentExpressOut };
+            CommandCenter.Instance.ResolveLanguageChanged(OperatorCommandType.Empty, UILang.CHS);
+            int requests = 0;
+            EventHandler<AgentExpressPurposeEventArgs> window = (s, e) => { if (e.Command == OperatorCommandType.UseTypeRequest) requests++; };
+            CommandCenter.Instance.OnAgentExpressPurposeEventHandler += window;
+            try
+            {
+                Part<ComboBoxCanValidate>(header, "cbNoticeType").SelectedIndex = 1;
+                Assert.Equal(1, requests);
+            }
+            finally
+            {
+                CommandCenter.Instance.OnAgentExpressPurposeEventHandler -= window;
+            }
+        }
+
+        [Fact]
         public void CommonFieldSubmitReachesTheSettings()
         {
             SystemSettings.Instance.CurrentLanguage = UILang.CHS;
