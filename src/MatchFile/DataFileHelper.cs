@@ -693,14 +693,13 @@ namespace QUARANIA.MatchFile {
                     node = doc.CreateNode(XmlNodeType.Element, "BatchFieldsMappings", "");
                     if (null != keypair.Value.BatchFieldsMappings) {
                         int index = 1;
-                        foreach (KeyValuePair<string, string> pairs in keypair.Value.BatchFieldsMappings) {
-                            KeyValuePair<string, string> pair = pairs;
+                        foreach (KeyValuePair<string, string> pair in keypair.Value.BatchFieldsMappings) {
                             // Elements are renamed a1, a2, ... in the dictionary's enumeration
                             // order. The original keys are not saved, and on load they come back
                             // as the same a-numbers.
                             XmlNode item = doc.CreateNode(XmlNodeType.Element, "a" + index, "");
                             // A null mapping value is written as an empty element.
-                            item.InnerText = (object) pair.Value == null ? string.Empty : pair.Value.ToString();
+                            item.InnerText = pair.Value == null ? string.Empty : pair.Value.ToString();
                             node.AppendChild(item);
                             index++;
                         }
@@ -709,10 +708,9 @@ namespace QUARANIA.MatchFile {
                     node = doc.CreateNode(XmlNodeType.Element, "FieldsMappings", "");
                     if (null != keypair.Value.FieldsMappings) {
                         int index = 1;
-                        foreach (KeyValuePair<string, string> pairs in keypair.Value.FieldsMappings) {
-                            KeyValuePair<string, string> pair = pairs;
+                        foreach (KeyValuePair<string, string> pair in keypair.Value.FieldsMappings) {
                             XmlNode item = doc.CreateNode(XmlNodeType.Element, "a" + index, "");
-                            item.InnerText = (object) pair.Value == null ? string.Empty : pair.Value.ToString();
+                            item.InnerText = pair.Value == null ? string.Empty : pair.Value.ToString();
                             node.AppendChild(item);
                             index++;
                         }

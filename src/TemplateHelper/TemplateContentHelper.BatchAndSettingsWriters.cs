@@ -316,7 +316,7 @@ namespace QUARANIA.TemplateHelper
                     {
                         // The mapping works by parity, so any value above 2 would also fold to 0
                         // or 1.
-                        strB.Append(((int)(((int)payee.BankType + 1) % 2)) + separatorChar);//1-->0;2-->1
+                        strB.Append((((int)payee.BankType + 1) % 2) + separatorChar);//1-->0;2-->1
                     }
                     strB.Append(payee.SerialNo + separatorChar);
                     strB.Append(payee.Account + separatorChar);
@@ -363,7 +363,7 @@ namespace QUARANIA.TemplateHelper
                     }
                     else
                     {
-                        strB.Append(((int)(((int)payee.BankType + 1) % 2)) + separatorChar);//1-->0;2-->1
+                        strB.Append((((int)payee.BankType + 1) % 2) + separatorChar);//1-->0;2-->1
                     }
                     strB.Append(payee.SerialNo + separatorChar);
                     strB.Append(payee.Account + separatorChar);
