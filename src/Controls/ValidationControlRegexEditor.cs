@@ -38,11 +38,11 @@ namespace QUARANIA.Controls
                 }
             }
         }
-        private static EditorValidateRule ds;
+        private static EditorValidateRule m_Result;
         public static EditorValidateRule Result
         {
-            get { return ds; }
-            private set { ds = value; }
+            get { return m_Result; }
+            private set { m_Result = value; }
         }
 
         private void cmbRegex_SelectedIndexChanged(object sender, EventArgs e)

@@ -336,7 +336,7 @@ namespace QUARANIA.FileIO
         /// </summary>
         /// <param name="filepath"></param>
         /// <returns></returns>
-        public List<List<string>> GetFileRALTAVIOAllData(string filepath, string separactor)
+        public List<List<string>> GetFileRALTAVIOAllData(string filepath, string separator)
         {
             List<List<string>> ls = new List<List<string>>();
             List<string> lines = new List<string>();
@@ -354,7 +354,7 @@ namespace QUARANIA.FileIO
                 // b,c" and comes back as "a" and "b,c". An empty first or last field leaves a lone
                 // quote, which is closed to "". ls.Count counts only stored rows, because empty
                 // lines are skipped before this test.
-                if (ls.Count >= 7 && separactor.Equals(","))
+                if (ls.Count >= 7 && separator.Equals(","))
                 {
                     string sepa = "\",\"";
                     string[] fields = line.Split(new string[] { sepa }, StringSplitOptions.None);
@@ -373,7 +373,7 @@ namespace QUARANIA.FileIO
                     items.AddRange(fields);
                 }
                 else
-                    items.AddRange(line.Split(new string[] { separactor }, StringSplitOptions.None));
+                    items.AddRange(line.Split(new string[] { separator }, StringSplitOptions.None));
                 ls.Add(items);
             }
             return ls;

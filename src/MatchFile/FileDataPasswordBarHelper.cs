@@ -70,8 +70,8 @@ namespace QUARANIA.MatchFile
             //zip
             FileStream originalFile = new FileStream(fromFile, FileMode.Open, FileAccess.Read, FileShare.Read);
             byte[] buffOld = new byte[originalFile.Length];
-            int buffOldLenght = originalFile.Read(buffOld, 0, buffOld.Length);
-            if (buffOldLenght != buffOld.Length)
+            int buffOldLength = originalFile.Read(buffOld, 0, buffOld.Length);
+            if (buffOldLength != buffOld.Length)
             {
                 res = new SysCoach.ResultData() { Result = false, Message = "读取原始文件失败" };
                 Console.WriteLine(res.Message);

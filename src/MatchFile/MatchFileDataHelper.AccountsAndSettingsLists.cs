@@ -184,7 +184,7 @@ namespace QUARANIA.MatchFile
         /// </summary>
         /// <param name="fields"></param>
         /// <returns></returns>
-        private List<string> MatchTradeInfos(FunctionInSettingType fst, List<List<string>> fields, string separactor)
+        private List<string> MatchTradeInfos(FunctionInSettingType fst, List<List<string>> fields, string separator)
         {
             // Input layout: rows 0 to 5 are passed through as-is. Row 6 is the column header, and
             // rows 7 onward are detail rows. Each header or detail row is joined into one line
@@ -237,7 +237,7 @@ namespace QUARANIA.MatchFile
                     fields[row][fields[row].Count - 2] = isOut ? string.Empty : amount;
                     fields[row][fields[row].Count - 1] = isOut ? amount : string.Empty;
                 }
-                result.Add(CombeList(fields[row], separactor));
+                result.Add(CombineList(fields[row], separator));
             }
             return result;
         }
@@ -246,13 +246,13 @@ namespace QUARANIA.MatchFile
         /// Joins items with the separator, one between each two items, so an empty item keeps
         /// its place.
         /// </summary>
-        private string CombeList(List<string> fields, string separactor)
+        private string CombineList(List<string> fields, string separator)
         {
             StringBuilder resultSb = new StringBuilder();
             for (int i = 0; i < fields.Count; i++)
             {
                 if (i > 0)
-                    resultSb.Append(separactor);
+                    resultSb.Append(separator);
                 resultSb.Append(fields[i]);
             }
             return resultSb.ToString();

@@ -171,7 +171,7 @@ namespace QUARANIA.MatchFile
         /// <summary>
         /// 匹配实体
         /// </summary>
-        object MatchBusinessObject(FunctionInSettingType fst, List<List<string>> fields, string separactor)
+        object MatchBusinessObject(FunctionInSettingType fst, List<List<string>> fields, string separator)
         {
             object obj = null;
 
@@ -185,7 +185,7 @@ namespace QUARANIA.MatchFile
                 case FunctionInSettingType.TodayTransferMg:
                 case FunctionInSettingType.HistoryTransferMg:
 
-                    obj = MatchTradeInfos(fst, fields, separactor);
+                    obj = MatchTradeInfos(fst, fields, separator);
                     break;
 
             }

@@ -454,14 +454,14 @@ namespace QUARANIA.MatchFile
         /// Only today's and history transfer data are written. The original file path is passed to
         /// the writer together with the output path.
         /// </summary>
-        public bool SaveDataToRALTAVIOFile(List<string> list, FunctionInSettingType fst, string roginalFilepath, string filepath)
+        public bool SaveDataToRALTAVIOFile(List<string> list, FunctionInSettingType fst, string originalFilepath, string filepath)
         {
             bool blok = false;
             switch (fst)
             {
                 case FunctionInSettingType.TodayTransferMg:
                 case FunctionInSettingType.HistoryTransferMg:
-                    blok = TemplateHelper.BatchConsignDataTemplateHelper.Instance.CreateRALTAVIODocument(fst, list, roginalFilepath,filepath);
+                    blok = TemplateHelper.BatchConsignDataTemplateHelper.Instance.CreateRALTAVIODocument(fst, list, originalFilepath,filepath);
                     break;
             }
 

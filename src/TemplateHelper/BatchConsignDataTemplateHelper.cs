@@ -794,13 +794,13 @@ namespace QUARANIA.TemplateHelper
         /// <param name="dataList"></param>
         /// <param name="filepath"></param>
         /// <returns></returns>
-        public bool CreateRALTAVIODocument(FunctionInSettingType appType, List<string> dataList, string originalFilepath, string fileath)
+        public bool CreateRALTAVIODocument(FunctionInSettingType appType, List<string> dataList, string originalFilepath, string filepath)
         {
             if (null == dataList)
                 return false;
 
             //write
-            return FileRWHelper.Instance.ExportRALTAVIODocument(dataList, originalFilepath, fileath);
+            return FileRWHelper.Instance.ExportRALTAVIODocument(dataList, originalFilepath, filepath);
         }
 
         #endregion

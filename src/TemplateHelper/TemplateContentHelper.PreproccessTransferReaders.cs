@@ -440,7 +440,7 @@ namespace QUARANIA.TemplateHelper
                 }
 
                 // Trim strips the padding that fills out each fixed-width field.
-                result.Add(GetStringByBtyeLenght(data, previousIndex, dataLengths[i]).Trim());
+                result.Add(GetStringByByteLength(data, previousIndex, dataLengths[i]).Trim());
                 previousIndex = previousIndex + dataLengths[i];
             }
 
@@ -452,7 +452,7 @@ namespace QUARANIA.TemplateHelper
         /// If sindex or length fall outside the bytes, GetString throws and an empty string is
         /// returned.
         /// </summary>
-        private string GetStringByBtyeLenght(string data, int sindex, int length)
+        private string GetStringByByteLength(string data, int sindex, int length)
         {
             string result = string.Empty;
             try

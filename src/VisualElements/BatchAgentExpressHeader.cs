@@ -20,7 +20,7 @@ namespace QUARANIA.VisualElements
             InitData();
             cmbBankType.SelectedIndex = 0;
             cbNoticeType.SelectedIndex = 0;
-            Load += new EventHandler(BatchAgentNormalHeader_Load);
+            Load += new EventHandler(BatchAgentExpressHeader_Load);
             CommandCenter.Instance.OnBankTypeChangedEventHandler += new EventHandler<BankTypeChangedEventArgs>(CommandCenter_OnBankTypeChangedEventHandler);
             CommandCenter.Instance.OnAgentExpressEventHandler += new EventHandler<AgentExpressEventArgs>(CommandCenter_OnAgentExpressEventHandler);
             CommandCenter.Instance.OnNoticeEventHandler += new EventHandler<NoticeEventArgs>(CommandCenter_OnNoticeEventHandler);
@@ -303,7 +303,7 @@ namespace QUARANIA.VisualElements
             }
         }
 
-        private void BatchAgentNormalHeader_Load(object sender, EventArgs e)
+        private void BatchAgentExpressHeader_Load(object sender, EventArgs e)
         {
 
         }
