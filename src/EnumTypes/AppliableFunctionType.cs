@@ -85,7 +85,7 @@ namespace QUARANIA.EnumTypes
         [TranslatingKey("Key1218", "卖方订单提交(订单融资)", "", "賣方訂單提交")]
         SellerOrder = 0x00020000,
 
-        [TranslatingKey("Key1219", "买方订单管理(订单融资)", "", "賣方訂單管理")]
+        [TranslatingKey("Key1219", "买方订单管理(订单融资)", "", "買方訂單管理")]
         PurchaserOrderMgr = 0x00040000,
 
         [TranslatingKey("Key1220", "卖方订单管理(订单融资)", "", "賣方訂單管理")]

@@ -63,10 +63,10 @@ namespace QUARANIA.EnumTypes
 		[TranslatingKey("Key1633", "银行类型变更", "", "銀行類型變更")]
 		BankTypeChanged,
 		/// <summary>
-		/// Explicitly numbered 32; the entries after it count up from this value.
+		/// Counts on from BankTypeChanged (33), so no two commands share a value.
 		/// </summary>
 		[TranslatingKey("Key1632", "编辑操作请求", "", "編輯操作請求")]
-		EditOperatorRequest = 32,
+		EditOperatorRequest,
 		[TranslatingKey("Key1633", "编辑操作反馈", "", "編輯操作反饋")]
 		EditOperatorCallBack,
 		[TranslatingKey("Key1634", "请求卡类型变更", "", "請求卡類型變更")]

@@ -20,7 +20,9 @@ namespace QUARANIA.Tests
         [InlineData(UILang.CHT, AgentExpressFunctionType.FR, "稅款")]
         [InlineData(UILang.EN, AgentExpressFunctionType.FQ, "")]
         [InlineData(UILang.CHS, AgentExpressFunctionType.Empty, "")]
-        public void EnumTextFollowsTheLanguage(UILang lang, AgentExpressFunctionType value, string expected)
+        [InlineData(UILang.CHT, AppliableFunctionType.PurchaserOrderMgr, "買方訂單管理")]
+        [InlineData(UILang.CHS, OperatorCommandType.BankTypeCallBack, "反馈银行类型变更")]
+        public void EnumTextFollowsTheLanguage(UILang lang, Enum value, string expected)
         {
             var old = SystemSettings.Instance.CurrentLanguage;
             SystemSettings.Instance.CurrentLanguage = lang;
