@@ -45,6 +45,7 @@ namespace QUARANIA.MatchFile
             {
                 int dot = filepath.LastIndexOf(".");
                 string temppath = filepath.Substring(0, dot) + ".zip";
+                if (string.Equals(temppath, filepath, StringComparison.OrdinalIgnoreCase)) temppath = filepath + ".zip";
                 ZipOperatorHelper.Instance.ToZip(filepath, temppath);
                 if (File.Exists(filepath)) File.Delete(filepath);
                 MakePWDFile(temppath, pwd);
@@ -369,9 +370,9 @@ namespace QUARANIA.MatchFile
             //解密
             MemoryStream ostrm = new MemoryStream(datazipList.ToArray());
             CryptoStream encStream = new CryptoStream(ostrm, algKey.CreateDecryptor(algKey.Key, algKey.IV), CryptoStreamMode.Read);
-            byte[] reciver = new byte[datazipList.Count];
-
-            encStream.Read(reciver, 0, datazipList.Count);
+            MemoryStream plain = new MemoryStream();
+            encStream.CopyTo(plain);
+            byte[] reciver = plain.ToArray();
             encStream.Close();
             ostrm.Close();
 
@@ -397,7 +398,7 @@ namespace QUARANIA.MatchFile
             int nextIndex = FindNextIndex(buffer, xi, 0xe0, 15);
             int length1 = nextIndex - xi;
             int length2 = GetLength(buffer.GetRange(xi, length1));
-            xi = xi + length2 + 1;
+            xi = xi + length1 + length2;
 
             xi = xi + 2;
             int fileTypelength = buffer[xi];

@@ -42,6 +42,27 @@ namespace QUARANIA.Tests
             Assert.Equal(text, File.ReadAllText(back, Gbk));
         }
 
+        [Theory]
+        [InlineData("批量数据.zip")]
+        // A name this long makes the metadata length before the file name take two bytes.
+        [InlineData("长长长长长长长长长长长长长长长长长长长长长长长长长长长长长长长长长长长长长长长长.txt")]
+        public void PasswordFileOfAnyNameGivesItsDataBack(string name)
+        {
+            var dir = TestFolder.Create();
+            var file = Path.Combine(dir, name);
+            var bytes = Enumerable.Range(0, 3000).Select(i => (byte)(i * 31)).ToArray();
+            File.WriteAllBytes(file, bytes);
+
+            Assert.True(FileDataPasswordHelper.Instance.MakeToPWD(file, "密码123").Result);
+            var back = FileDataPasswordHelper.Instance.MakeFromPWD(Directory.GetFiles(dir, "*.sef").Single(), "密码123");
+
+            Assert.Equal(name, Path.GetFileName(back));
+            Assert.Equal(bytes, File.ReadAllBytes(back));
+            // The decrypted archive ends with its end-of-central-directory record, nothing after it.
+            var zip = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "temp", "1.zip"));
+            Assert.Equal(new byte[] { 0x50, 0x4B, 0x05, 0x06 }, zip.Skip(zip.Length - 22).Take(4));
+        }
+
         static int IndexOf(byte[] data, byte[] part)
         {
             for (int i = 0; i + part.Length <= data.Length; i++)
