@@ -65,9 +65,9 @@ namespace QUARANIA.MatchFile
                             else if (MultiLanguageConvertHelper.Instance.Virtual_NameOut.Equals(mappingvalues[matchCount]))
                                 vc.NameOut = fitems[mappingindex];
                             else if (MultiLanguageConvertHelper.Instance.Virtual_AccountIn.Equals(mappingvalues[matchCount]))
-                                vc.AccountIn = fitems[mappingindex];
+                                vc.AccountIn = DataConvertHelper.Instance.FormatNum(fitems[mappingindex]);
                             else if (MultiLanguageConvertHelper.Instance.Virtual_NameIn.Equals(mappingvalues[matchCount]))
-                                vc.NameIn = DataConvertHelper.Instance.FormatNum(fitems[mappingindex]);
+                                vc.NameIn = fitems[mappingindex];
                             else if (MultiLanguageConvertHelper.Instance.Virtual_CashType.Equals(mappingvalues[matchCount]))
                                 vc.CashType = DataConvertHelper.Instance.GetCashType(fitems[mappingindex].ToString());
                             else if (MultiLanguageConvertHelper.Instance.Virtual_Amount.Equals(mappingvalues[matchCount]))
@@ -277,13 +277,12 @@ namespace QUARANIA.MatchFile
             mappingsRelationSettings.FieldsMappings.Keys.CopyTo(mappingvalues, 0);
             UnitivePaymentForeignMoney unitiveMoney = null;
 
-            // Any exception in a row ends the parsing, for example Convert.ToInt32 on a
-            // non-numeric payee account type, or a row with fewer columns than mapped fields. The
-            // records from rows before it are still returned, and that row and all later rows are
-            // dropped.
-            try
+            // An exception in a row, for example Convert.ToInt32 on a non-numeric payee account
+            // type, or a row with fewer columns than mapped fields, ends the matching of that row
+            // only; the fields read before it are kept, and the later rows are still read.
+            foreach (List<string> fitems in fields)
             {
-                foreach (List<string> fitems in fields)
+                try
                 {
                     // matchCount indexes the default labels, and mappingindex indexes the columns
                     // of this row.
@@ -401,15 +400,14 @@ namespace QUARANIA.MatchFile
                                 break;
                         }
                     }
-                    // A record is added only after its whole row has been read without an
-                    // exception.
-                    unitivePaymentForeignMoney.Add(unitiveMoney);
                 }
+                catch
+                {
+                }
+                // Reached both after normal completion and after the catch, so every row gives a
+                // record.
+                unitivePaymentForeignMoney.Add(unitiveMoney);
             }
-            catch
-            {
-            }
-            // May hold fewer records than there were rows, if the parsing stopped early.
             return unitivePaymentForeignMoney;
         }
 

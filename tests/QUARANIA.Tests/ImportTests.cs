@@ -183,6 +183,36 @@ namespace QUARANIA.Tests
             Assert.Equal(AccountBankType.RaltavioAccount, payees[0].BankType);
         }
 
+        [Fact]
+        public void VirtualAccountPayeeAccountInExponentFormIsWrittenOut()
+        {
+            string[] labels = { M.Virtual_AccountOut, M.Virtual_NameOut, M.Virtual_AccountIn, M.Virtual_NameIn, M.Virtual_Amount };
+            var mrs = Map(AppliableFunctionType.VirtualAccountTransfer, ",", labels);
+            string file = Write(".csv", ",", labels, new object[] { "123456789012", "甲公司", "6.22202123456789E+15", "乙公司", "100.00" });
+
+            List<object> result = Import(AppliableFunctionType.VirtualAccountTransfer, file, mrs);
+
+            Assert.Equal("", result[0]);
+            VirtualAccount row = Assert.Single((List<VirtualAccount>)result[1]);
+            Assert.Equal(new[] { "6222021234567890", "乙公司" }, new[] { row.AccountIn, row.NameIn });
+        }
+
+        [Fact]
+        public void OverseasRemittanceRowWithAnUnreadableFieldKeepsTheRowsAfterIt()
+        {
+            string[] labels = { M.UnitivePaymentFC_PayerAccount, M.UnitivePaymentFC_PayeeAccount, M.UnitivePaymentFC_PayeeName, M.UnitivePaymentFC_Amount, M.UnitivePaymentFC_PayeeAccountType };
+            var mrs = Map(AppliableFunctionType.UnitivePaymentFC, ",", labels);
+            string file = Write(".csv", ",", labels,
+                new object[] { "123456789012", "P1", "JOHN", "100.00", "1" },
+                new object[] { "123456789012", "P2", "MARY", "200.00", "A" },
+                new object[] { "123456789012", "P3", "ANNA", "300.00", "1" });
+
+            var rows = (List<UnitivePaymentForeignMoney>)Import(AppliableFunctionType.UnitivePaymentFC, file, mrs)[1];
+
+            Assert.Equal(new[] { "JOHN", "MARY", "ANNA" }, rows.Select(r => r.PayeeName));
+            Assert.Equal(rows[0].PayeeAccountType, rows[2].PayeeAccountType);
+        }
+
         static class Sheets
         {
             // A minimal .xlsx: a zip of five XML parts; text as inline strings, numbers as number cells.
