@@ -21,9 +21,10 @@ namespace QUARANIA.TemplateHelper
             List<object> list = new List<object>();
             BatchHeader header = new BatchHeader();
             List<AgentExpress> details = new List<AgentExpress>();
-            // Rows per batch come from the per-template mapping settings. Unlike the bank-format
-            // reader, a value of zero has no fallback here.
+            // Rows per batch come from the per-template mapping settings. As in the bank-format
+            // reader, a zero falls back to the per-function maximum.
             int maxCount = SystemSettings.Instance.BatchMappingSettings[templateType].MaxCountPerOperation;
+            if (maxCount == 0) maxCount = CommonInformations.Instance.GetFunctionMaximum(templateType);
             string[] splitChar = new string[] { SystemSettings.Instance.BatchMappingSettings[templateType].SeperateChar };
             int rowIndex = 0;
             AgentExpress entity = null;
@@ -381,8 +382,9 @@ namespace QUARANIA.TemplateHelper
             List<object> list = new List<object>();
             BatchHeader header = new BatchHeader();
             List<AgentNormal> details = new List<AgentNormal>();
-            // As in the express reader, a zero limit is used as-is here, with no fallback.
+            // As in the express reader, a zero limit falls back to the per-function maximum.
             int maxCount = SystemSettings.Instance.BatchMappingSettings[templateType].MaxCountPerOperation;
+            if (maxCount == 0) maxCount = CommonInformations.Instance.GetFunctionMaximum(templateType);
             string[] splitChar = new string[] { SystemSettings.Instance.BatchMappingSettings[templateType].SeperateChar };
             int rowIndex = 0;
             AgentNormal entity = null;
@@ -446,6 +448,7 @@ namespace QUARANIA.TemplateHelper
                     }
                     catch
                     {
+                        entity.ErrorReason = "数据格式错误，转换失败";
                     }
                     finally
                     {
@@ -485,7 +488,9 @@ namespace QUARANIA.TemplateHelper
                     if (AppliableFunctionType.AgentNormalIn == templateType) entity.ProtecolNo = line[9];
                 }
                 catch
-                { }
+                {
+                    entity.ErrorReason = "数据格式错误，转换失败";
+                }
                 finally
                 {
                     if (entity != null) details.Add(entity);
@@ -591,7 +596,9 @@ namespace QUARANIA.TemplateHelper
                         if (AppliableFunctionType.AgentNormalIn == templateType) entity.ProtecolNo = line[9];
                     }
                     catch
-                    { }
+                    {
+                        entity.ErrorReason = "数据格式错误，转换失败";
+                    }
                     finally
                     {
                         if (entity != null) details.Add(entity);
@@ -630,7 +637,9 @@ namespace QUARANIA.TemplateHelper
                     if (AppliableFunctionType.AgentNormalIn == templateType) entity.ProtecolNo = line[9];
                 }
                 catch
-                { }
+                {
+                    entity.ErrorReason = "数据格式错误，转换失败";
+                }
                 finally
                 {
                     if (entity != null) details.Add(entity);                    

@@ -246,6 +246,20 @@ namespace QUARANIA.Tests
         }
 
         [Fact]
+        public void NormalAgencyRowTooShortToReadIsMarked()
+        {
+            IList records; BatchHeader header; object raised;
+            var path = Save(AppliableFunctionType.AgentNormalOut, 2, out records, out header);
+            var lines = File.ReadAllLines(path, Encoding.Default);
+            // Lines: PAYOFFSTART, the header, a row per record, PAYOFFEND; the second row is cut short.
+            lines[3] = string.Join("|", lines[3].Split('|').Take(5));
+            File.WriteAllLines(path, lines, Encoding.Default);
+
+            Assert.True(Open(AppliableFunctionType.AgentNormalOut, OperatorCommandType.Open, path, out raised).Result);
+            Assert.Equal(new[] { null, "数据格式错误，转换失败" }, RaisedRecords(raised).Cast<AgentNormal>().Select(r => r.ErrorReason));
+        }
+
+        [Fact]
         public void FileOfAnotherFunctionIsRejected()
         {
             IList records; BatchHeader header; object raised;
